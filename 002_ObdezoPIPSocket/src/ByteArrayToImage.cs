@@ -1,0 +1,16 @@
+using System;
+using System.Drawing;
+using System.IO;  
+
+namespace Obdezo.PIP.Socket
+{
+    public class ByteArrayToImage
+    {
+        public static Image ByteToImage(Byte[] b)
+        {
+            MemoryStream ms = new MemoryStream(b);
+            Image image = System.Drawing.Image.FromStream(ms);
+            return image;
+        }
+    }  
+}

@@ -1,0 +1,6 @@
+namespace Obdezo.PIP.Socket
+{
+    public class Class1
+    {
+    }
+}

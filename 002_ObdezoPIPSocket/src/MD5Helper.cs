@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+namespace Obdezo.PIP.Socket
+{
+    public class MD5Helper
+    {
+        public string getMD5Hash(String pathName)
+        {
+            string hashMD5 = "";
+            string tmpStr = "";
+            System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            try
+            {
+                FileStream file = new FileStream(pathName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                byte[] retVal = md5.ComputeHash(file);
+                file.Close();
+                tmpStr = BitConverter.ToString(retVal);//将字符编码为一个字符串     
+                tmpStr = tmpStr.Replace("-", "");//替换 
+                hashMD5 = tmpStr;//赋值  
+            }
+            catch
+            {
+            }
+            return hashMD5;
+        }
+
+        public string getMD5Hash(byte[] buffer)
+        {
+            string hashMD5 = "";
+            string tmpStr = "";
+            System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            try
+            {
+                byte[] retVal = md5.ComputeHash(buffer);
+                tmpStr = BitConverter.ToString(retVal);//将字符编码为一个字符串     
+                tmpStr = tmpStr.Replace("-", "");//替换 
+                hashMD5 = tmpStr;//赋值  
+            }
+            catch
+            {
+            }
+            return hashMD5;
+        }
+    } 
+}

@@ -1,0 +1,16 @@
+namespace Obdezo.PIP.Socket
+{
+    /// <summary>
+    /// 开启线程 请求数据
+    /// </summary>
+    public class ThreadAction
+    {
+        public static Message ThreadDone(CommunicationClient client,Message msg)
+        {
+            client.Open();
+            Message get = client.Request(msg);
+            client.Close();
+            return get;
+        }
+    }
+}
