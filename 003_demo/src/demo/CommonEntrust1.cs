@@ -774,10 +774,16 @@ namespace demo
             // The static tab always points to the tab control of the last instance that was
             // loaded.
             tab = this.tabControl1;
+            // The commodity list holds the codes of the quotes the main window downloaded.
+            foreach (SelfStockPrice item in MainForm3.selfStockPriceList)
+                this.cboscode.Items.Add(item.Scode);
             // Parameter is read from configuration, which is not there in the designer, so the
             // pages are only rebuilt at run time.
             if (!DesignMode)
+            {
+                SetParameterS();
                 SetTabpageParameter();
+            }
         }
 
         public void SetTabpageParameter()

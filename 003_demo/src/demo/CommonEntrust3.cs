@@ -536,16 +536,16 @@ namespace demo
             {
                 long buyCount = 0;
                 long sellCount = 0;
-                // This is the money needed for one unit at the current price; the last argument
-                // picks the side. The buyable count is the available funds divided by it,
+                // This is the money needed to open one unit at the current price; the fourth
+                // argument picks the side. The buyable count is the available funds divided by it,
                 // truncated to whole units.
-                decimal needbuy = OrderHelper.NeedMoneyTrue(ji, 1, item.Price, 0);
-                decimal needsell = OrderHelper.NeedMoneyTrue(ji, 1, item.Price, 1);
+                decimal needbuy = OrderHelper.NeedMoneyTrue(ji, 1, item.Price, 0, 0);
+                decimal needsell = OrderHelper.NeedMoneyTrue(ji, 1, item.Price, 1, 0);
                 // With no positive funds both counts are shown as zero instead of dividing.
                 if (MainForm3.totalPayMoney > 0)
                 {
                     buyCount = (long)(MainForm3.totalPayMoney / needbuy);
-                    sellCount = (long)(MainForm3.totalPayMoney / needbuy);
+                    sellCount = (long)(MainForm3.totalPayMoney / needsell);
                 }
                 else
                 {
@@ -600,7 +600,7 @@ namespace demo
             }
             lblliangcha.Text = (buy - sell).ToString();
             plblNewPrice.SetPrice(item.LastPrice, item.Price,"{0:0.00}");
-            plblUpDown.SetPrice(item.UpDown==""?0.00M:decimal.Parse(item.UpDown), item.UpDown, "{0:0.00}");
+            plblUpDown.SetPrice(0.00M, item.UpDown, "{0:0.00}");
             lblupPrice.Text = Convert.ToString(Math.Round(Convert.ToDecimal(item.LastPrice) * (1 + priceLimit), 2));
             lbldownPrice.Text = Convert.ToString(Math.Round(Convert.ToDecimal(item.LastPrice) * (1 - priceLimit), 2));
             // The code is written back and the order price refreshed only if the product is in
@@ -677,9 +677,14 @@ namespace demo
             cbotradeType.SelectedIndex = 0;
             // The static tab property points at the most recently loaded panel's tab control.
             tab = tabControl1;
+            foreach (SelfStockPrice item in MainForm3.selfStockPriceList)
+                cboscode.Items.Add(item.Scode);
             // In the designer the settings are not loaded, so the pages are left as designed.
             if (!DesignMode)
+            {
+                SetParameterS();
                 SetTabpageParameter();
+            }
         }
 
         /// <summary>

@@ -164,7 +164,7 @@ namespace demo
                 }
                 // These checks compare object references, not values, so most fields are
                 // reassigned on every pass.
-                if (dr["委托编号"] != list[i].Id)
+                if (dr["委托编号"].ToString() != list[i].Id.ToString())
                     dr["委托编号"] = list[i].Id;
                 if (dr["商品代码"] != list[i].Scode)
                     dr["商品代码"] = list[i].Scode;
@@ -176,13 +176,13 @@ namespace demo
                     dr["订转"] = list[i].OrderType == 0 ? "订立" : list[i].OrderType == 1 ? "转让" : "转今";
                 if (dr["委托价格"] != string.Format("{0:0.00}", list[i].OrderPrice))
                     dr["委托价格"] = string.Format("{0:0.00}", list[i].OrderPrice);
-                if (dr["委托数量"] != list[i].OrderCount)
+                if (dr["委托数量"].ToString() != list[i].OrderCount.ToString())
                     dr["委托数量"] = list[i].OrderCount;
                 // Totals count only orders whose Cancel is 0, while every listed order adds to the
                 // count in 商品代码.
                 if (list[i].Cancel == 0)
                     orderCountSum += list[i].OrderCount;
-                if (dr["未成交数量"] != list[i].OrderCount - list[i].ChengJiaoCount)
+                if (dr["未成交数量"].ToString() != (list[i].OrderCount - list[i].ChengJiaoCount).ToString())
                     dr["未成交数量"] = list[i].OrderCount - list[i].ChengJiaoCount;
                 if (list[i].Cancel == 0)
                     leftSum += (list[i].OrderCount - list[i].ChengJiaoCount);

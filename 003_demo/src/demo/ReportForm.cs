@@ -24,6 +24,45 @@ namespace demo
 
     public partial class ReportForm : Form
     {
+        public Member member;
+        public CommunicationClient client;
+        private string filename;
+
+        public ReportForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 把日报写成电子表格：资金、成交、订货和转让各一段；没有日报时只写一行说明
+        /// </summary>
+        private void ReportExplort(string fileName, Dailyreport report)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable("日报");
+            foreach (string column in new string[] { "栏目", "商品代码", "买卖", "订转", "价格", "数量", "保证金", "金额" })
+                dt.Columns.Add(column);
+            if (report == null)
+                dt.Rows.Add("该日还没有日报");
+            else
+            {
+                DailyUserFundstable funds = report.DailyUserFundstable;
+                dt.Rows.Add("交易商", funds.UserName, funds.RealName);
+                dt.Rows.Add("期初资金", "", "", "", "", "", "", funds.BeginMoney);
+                dt.Rows.Add("当日入金", "", "", "", "", "", "", funds.TodayInMoney);
+                dt.Rows.Add("当日出金", "", "", "", "", "", "", funds.TodayOutMoney);
+                dt.Rows.Add("转让盈亏", "", "", "", "", "", "", funds.AssignmentProfitAndLoss);
+                dt.Rows.Add("订货盈亏", "", "", "", "", "", "", funds.OrderProfitAndLoss);
+                dt.Rows.Add("占用保证金", "", "", "", "", "", "", funds.Deposit);
+                dt.Rows.Add("期末资金", "", "", "", "", "", "", funds.FinalMoney);
+                dt.Rows.Add("可用资金", "", "", "", "", "", "", funds.TotalPayMoney);
+                foreach (Trade trade in report.TradeList)
+                    dt.Rows.Add("成交", trade.Scode, trade.TradeType == 0 ? "买入" : "卖出", trade.OrderType == 0 ? "订立" : "转让", trade.BuyPrice, trade.BuyCount, trade.Deposit, trade.ClosePrice);
+                foreach (Trade trade in report.OrderList)
+                    dt.Rows.Add("订货", trade.Scode, trade.TradeType == 0 ? "买入" : "卖出", "订立", trade.BuyPrice, trade.BuyCount - trade.CloseCount, trade.GetRealDeposit());
+            }
+            new ExportFiles(fileName).ExportToExcelOF(dt, "日报");
+        }
+
         private void ReportForm_Load(object sender, EventArgs e)
         {
             // Defaults to yesterday, the latest day that passes the date check in btnQuery_Click.

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Misarel.PIP;
 using System.Xml;
 using Obdezo.PIP.Model;
-using Misarel.PIP.BLL;
 using Obdezo.Err;
 
 namespace demo

@@ -10,7 +10,6 @@ using Misarel.PIP;
 using System.Threading;
 using Obdezo.PIP.Socket;
 using Obdezo.PIP.BLL;
-using PIPSystem;
 using Message = Obdezo.PIP.Socket.Message;
 
 namespace demo

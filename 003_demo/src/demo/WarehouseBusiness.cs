@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using PIPSystem;
 using Obdezo.PIP.Socket;
 using System.Runtime.Serialization.Json;
 using System.IO;
@@ -9,7 +8,6 @@ using System.Data;
 
 using Obdezo.PIP.Model;
 using Obdezo.PIP.BLL;
-using Obdezo.PIP.UI;
 using Message = Obdezo.PIP.Socket.Message;
 
 namespace demo

@@ -4,6 +4,7 @@ using demo;
 using Obdezo.PIP.Model;
 using Obdezo.PIP.Socket;
 using System.Windows.Forms;
+using Message = Obdezo.PIP.Socket.Message;
 namespace Misarel.PIP.Common
 {
     /// <summary>
@@ -27,7 +28,7 @@ namespace Misarel.PIP.Common
             {
                 // In this mode the margin is scaled again by the member's Cdepositcoe percentage.
                 // Example: 10 × 50 × 0.20 × (80/100) = 80.
-                needMoney = OrderCount * OrderPrice * assuranceRatio * (decimal)(MainForm3.member.Cdepositcoe / 100);
+                needMoney = OrderCount * OrderPrice * assuranceRatio * (MainForm3.member.Cdepositcoe / 100m);
             }
             else
             {

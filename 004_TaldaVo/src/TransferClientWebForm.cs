@@ -1,0 +1,50 @@
+using System;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using Obdezo.PIP.Model;
+
+namespace TaldaVo
+{
+    /// <summary>
+    /// 银行签约：向银行的签约地址（Parameter.xml的payaddress）提交市场代码、市场主机和加密的用户名，显示银行的答复
+    /// </summary>
+    public class TransferClientWebForm : Form
+    {
+        public Member member;
+        public string market_code;
+        public string market_host;
+        private TextBox txtAnswer = new TextBox();
+
+        public TransferClientWebForm()
+        {
+            Text = "银行签约";
+            ClientSize = new System.Drawing.Size(420, 160);
+            StartPosition = FormStartPosition.CenterScreen;
+            txtAnswer.Multiline = true;
+            txtAnswer.ReadOnly = true;
+            txtAnswer.Dock = DockStyle.Fill;
+            Controls.Add(txtAnswer);
+            Load += new EventHandler(TransferClientWebForm_Load);
+        }
+
+        private void TransferClientWebForm_Load(object sender, EventArgs e)
+        {
+            XmlDocument parameter = new XmlDocument();
+            parameter.Load(Application.StartupPath + "\\Parameter.xml");
+            string url = parameter.SelectSingleNode("/parameter/system/payaddress").InnerText + "/sign?market_code=" + market_code
+                + "&market_host=" + market_host + "&user=" + HelpEncrypt.Encode(member.UserName, market_code + market_host);
+            try
+            {
+                WebClient web = new WebClient();
+                web.Encoding = Encoding.UTF8;
+                txtAnswer.Text = web.DownloadString(url);
+            }
+            catch (WebException ex)
+            {
+                txtAnswer.Text = "无法连接银行：" + ex.Message;
+            }
+        }
+    }
+}
