@@ -1,15 +1,77 @@
+using System;
+using System.Collections.Generic;
 using System.Text;
+using Obdezo.PIP.Model;
 using Obdezo.PIP.Socket;
 using Xunit;
 
 public class SocketTests
 {
     [Fact]
-    public void PayloadRoundTrip()
+    public void PayloadPipelineRoundTripsWithTheSessionKey()
     {
-        Session s = new Session("abc", 1700000000000);
-        byte[] data = CryptUtil.Encrypt(Compressor.Compress(Encoding.UTF8.GetBytes("{\"code\":3}")), s.EncryptKey);
-        Message m = Serializer<Message>.Deserializ(Compressor.Decompress(CryptUtil.Decrypt(data, s.EncryptKey)));
-        Assert.Equal(3, m.code);
+        Session session = new Session("abc", 1700000000000);
+        Assert.Equal("22-00-54-A2-6A-3B-B5-B9", CryptUtil.ToHexString(session.EncryptKey).Substring(0, 23));
+        Message message = new Message();
+        message.bizName = "Order";
+        message.parames = new Dictionary<string, object> { { "querystring", "订货" } };
+        byte[] data = CryptUtil.Encrypt(Compressor.Compress(Encoding.UTF8.GetBytes(Serializer<Message>.Serializ(message))), session.EncryptKey);
+        Message back = Serializer<Message>.Deserializ(Compressor.Decompress(CryptUtil.Decrypt(data, session.EncryptKey)));
+        Assert.Equal("Order", back.bizName);
+        Assert.Equal("订货", back.parames["querystring"]);
+        Assert.ThrowsAny<Exception>(() => CryptUtil.Decrypt(data, new Session("abc", 1800000000000).EncryptKey));
+    }
+
+    [Fact]
+    public void NumberRowTypeSortsByValueAndFormatsZeroAsDash()
+    {
+        Assert.Equal("―", new NumberRowType(0).ToString());
+        Assert.Equal("12.50", new NumberRowType(12.5m).ToString());
+        Assert.Equal("7", new NumberRowType("{0}", 7).ToString());
+        List<NumberRowType> list = new List<NumberRowType> { new NumberRowType(3), new NumberRowType(-1), new NumberRowType(0) };
+        list.Sort();
+        Assert.Equal(new[] { -1m, 0m, 3m }, list.ConvertAll(n => n.Value));
+        Assert.Throws<Exception>(() => new NumberRowType(1).CompareTo((object)"1"));
+    }
+
+    [Fact]
+    public void RealDepositCoversOnlyTheOpenPart()
+    {
+        Trade trade = new Trade();
+        trade.BuyCount = 1000;
+        trade.BuyPrice = 10;
+        trade.Deposit = 2000;
+        trade.CloseCount = 400;
+        Assert.Equal(1200m, Math.Round(trade.GetRealDeposit(), 6));
+        trade.BuyPrice = 0;
+        Assert.Equal(0m, trade.GetRealDeposit());
+    }
+
+    [Fact]
+    public void RequestThenASecondOnTheResumedSession()
+    {
+        CommunicationClient client = new CommunicationClient("127.0.0.1", World.Line.CommunicatServerPort);
+        Message message = new Message();
+        message.bizName = "Member";
+        message.parames = new Dictionary<string, object> { { "actionType", "MEMBER_QUERY" }, { "username", "100002" } };
+        Assert.Equal(0, client.RequestMessage(message).code);
+        string sessionId = client.Session.SessionId;
+        message.parames["username"] = "nobody";
+        Message refused = client.RequestMessage(message);
+        Assert.Equal(sessionId, client.Session.SessionId);
+        Assert.Equal(1, refused.code);
+        Assert.Contains("nobody", refused.response["message"].ToString());
+    }
+
+    [Fact]
+    public void QuotationClientParsesPushedQuotes()
+    {
+        QuotationClient client = new QuotationClient("127.0.0.1", World.Line.QuotationServerPort);
+        client.Open("100001");
+        QuotationMessage quotes = null;
+        for (int i = 0; i < 5 && quotes == null; i++)
+            quotes = client.GetQuotationData() as QuotationMessage;
+        client.Close();
+        Assert.Contains(quotes.quotations, q => q.Scode == "A001" && q.Sale1 > q.Buy1);
     }
 }

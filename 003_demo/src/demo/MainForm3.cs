@@ -67,6 +67,7 @@ namespace demo
             dgvMain.ReadOnly = true;
             dgvMain.AllowUserToAddRows = false;
             dgvMain.RowHeadersVisible = false;
+            dgvMain.MultiSelect = false;
             dgvMain.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             foreach (string name in new string[] { "#", "商品编号", "商品名称", "最新价", "涨跌", "涨跌幅", "买一价", "买一量", "卖一价", "卖一量", "成交量", "开盘价", "最高价", "最低价", "昨结算", "平均价", "商品属性" })
                 dgvMain.Columns.Add(name, name);
@@ -235,8 +236,9 @@ namespace demo
                     if (stock != null)
                         stock.ChangeValue(item);
                 }
-                if (dgvMain.CurrentRow != null)
-                    setTrade(GetStock(dgvMain.CurrentRow.Cells[1].Value.ToString()), true);
+                //下单区显示选中商品（下单区选商品时也选中行情表中的行）的行情
+                if (dgvMain.SelectedRows.Count > 0)
+                    setTrade(GetStock(dgvMain.SelectedRows[0].Cells[1].Value.ToString()), true);
             }
             else if (msg is OrderReportLogMessage)
             {

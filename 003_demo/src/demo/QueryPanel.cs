@@ -24,10 +24,12 @@ namespace demo
             Panel panel = new Panel();
             panel.Dock = DockStyle.Top;
             panel.Height = 25;
+            btnQuery.Name = "btnQuery";
             btnQuery.Text = "查询";
             btnQuery.Location = new System.Drawing.Point(3, 0);
             btnQuery.Click += delegate { BeginQuery(); };
             panel.Controls.Add(btnQuery);
+            dgvResult.Name = "dgvResult";
             dgvResult.Dock = DockStyle.Fill;
             dgvResult.ReadOnly = true;
             dgvResult.AllowUserToAddRows = false;

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using demo;
+using Misarel.PIP.Common;
+using Obdezo.PIP.Model;
+using Xunit;
+
+public class MainWindowTests
+{
+    [Fact]
+    public void StartupDownloadFillsTheSharedLists()
+    {
+        Assert.NotNull(World.Client);
+        List<int> progress = new List<int>();
+        MainForm3.selfStockPriceList = null;
+        SystemHelper.InitUserData(World.Client, delegate(string message, int percent) { progress.Add(percent); });
+        Assert.Equal(100, progress.Last());
+        Assert.Equal(new[] { "A001", "B002", "C003" }, MainForm3.selfStockPriceList.Select(q => q.Scode));
+        Assert.Equal(3, MainForm3.jadeInfoList.Count);
+        Assert.Equal(54.45m, MainForm3.upDownPriceList.Single(u => u.Scode == "A001").UpPrice);
+        Assert.Contains(MainForm3.orderList, t => t.Scode == "A001" && t.Oid == 1);
+        Assert.Equal(World.Money().TotalPayMoney, MainForm3.totalPayMoney);
+        Assert.InRange(DateTime.Now - Obdezo.PIP.BLL.CommonBLL.GetTime(MainForm3.ServerTime.ToString()), TimeSpan.Zero, TimeSpan.FromMinutes(1));
+        Assert.Equal("张三", MainForm3.member.RealName);
+    }
+
+    [Fact]
+    public void MainWindowShowsQuotesFundsAndTheOrderPanel()
+    {
+        MainForm3 main = World.Main;
+        Assert.Same(main, MainForm3.form);
+        Assert.Same(MainForm3.selfStockPriceList[1], main.GetStock("B002"));
+        Assert.Null(main.GetStock("Z999"));
+        ComboBox codes = World.Find<ComboBox>(main, "cboscode");
+        Assert.Equal(new object[] { "A001", "B002", "C003" }, codes.Items.Cast<object>());
+        // Pushed quotes change the listed quote in place.
+        decimal amount = main.GetStock("A001").Amount;
+        World.Pump(() => main.GetStock("A001").Amount != amount);
+        Label money = (Label)typeof(MainForm3).GetField("lblMoney", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        main.RefrashMoney(null, 12.34m, 5);
+        Assert.Contains("可用资金：" + MainForm3.totalPayMoney.ToString("0.00"), money.Text);
+        Assert.Contains("浮动盈亏：12.34", money.Text);
+    }
+
+    [Fact]
+    public void OrderFromThePanelShowsInTheQueryTabs()
+    {
+        MainForm3 main = World.Main;
+        ComboBox codes = World.Find<ComboBox>(main, "cboscode");
+        codes.SelectedItem = "C003";
+        World.Find<NumericUpDown>(main, "nudorderPrice").Value = 19.5m;
+        World.Find<NumericUpDown>(main, "nudorderCount").Value = 3;
+        using (MessageBoxes boxes = new MessageBoxes())
+        {
+            World.Find<Button>(main, "btnOrder").PerformClick();
+            Assert.Equal("委托成功，等待成交", boxes.Last);
+        }
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        tabs.SelectedIndex = 1;
+        DataGridView unclosed = World.Find<DataGridView>(main, "dgvUnclosed");
+        World.Pump(() => unclosed.Rows.Cast<DataGridViewRow>().Any(r => "C003".Equals(r.Cells[2].Value) && "19.50".Equals(r.Cells[5].Value)));
+        tabs.SelectedIndex = 2;
+        DataGridView entrust = World.Find<DataGridView>(main, "dgvEntrust");
+        World.Pump(() => entrust.Rows.Cast<DataGridViewRow>().Any(r => "C003".Equals(r.Cells[1].Value) && "19.50".Equals(r.Cells[4].Value)));
+    }
+
+    [Fact]
+    public void NewPositionAndFundsComeFromTheServer()
+    {
+        MainForm3 main = World.Main;
+        decimal before = World.Money().TotalPayMoney;
+        Trade opened = World.Open("B002", 0, 2);
+        Assert.Contains(main.GetNewOrderList(), t => t.Id == opened.Id);
+        Assert.Same(MainForm3.orderList, main.GetOrderList());
+        main.GetMoney();
+        // Margin 2 × price × 10% × the member's 80%, and the per-unit fee 2 × 2.
+        Assert.Equal(before - opened.Deposit - 4, MainForm3.totalPayMoney);
+        Assert.Equal(opened.BuyPrice * 2 * 0.1m * 0.8m, opened.Deposit);
+    }
+
+    [Fact]
+    public void VerticalPanelWhenTheSettingsSaySo()
+    {
+        MainForm3 main = World.Main;
+        string entrustType = Misarel.PIP.Parameter.EntrustType;
+        JadeInfo tea = MainForm3.jadeInfoList.Single(j => j.Code == "C003");
+        decimal saleRate = tea.SaleContractBrokeRage;
+        Misarel.PIP.Parameter.EntrustType = "经典竖向下单 ";
+        MainForm3 vertical = new MainForm3(World.Client, World.Line);
+        try
+        {
+            vertical.Show();
+            World.Pump(() => CommonEntrust3.tab != null && CommonEntrust1.tab == CommonEntrust3.tab);
+            Assert.Single(vertical.Controls.Find("CommonEntrust3", true));
+            Assert.Empty(vertical.Controls.Find("CommonEntrust1", true));
+            // Selling costs more than buying here: the sellable count divides by the selling margin.
+            tea.SaleContractBrokeRage = 1;
+            World.Find<ComboBox>(vertical, "cboscode").SelectedItem = "C003";
+            decimal price = vertical.GetStock("C003").Price;
+            Assert.Equal(((long)(MainForm3.totalPayMoney / OrderHelper.NeedMoneyTrue(tea, 1, price, 1, 0))).ToString(), World.Find<Label>(vertical, "lblshouldSellCount").Text);
+            Assert.Equal(((long)(MainForm3.totalPayMoney / OrderHelper.NeedMoneyTrue(tea, 1, price, 0, 0))).ToString(), World.Find<Label>(vertical, "lblshouldBuyCount").Text);
+            // Its query pages run on the vertical panel's tabs.
+            World.Find<TabControl>(vertical, "tabControl1").SelectedIndex = 3;
+            DataGridView closed = World.Find<DataGridView>(vertical, "dgvCloseEntrust");
+            World.Pump(() => closed.Rows.Count > 1);
+        }
+        finally
+        {
+            tea.SaleContractBrokeRage = saleRate;
+            Misarel.PIP.Parameter.EntrustType = entrustType;
+            vertical.Close();
+            MainForm3.form = main;
+            CommonEntrust1.tab = World.Find<TabControl>(main, "tabControl1");
+        }
+    }
+}
