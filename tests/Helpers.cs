@@ -35,6 +35,7 @@ static class World
     {
         // The program reads Parameter.xml beside its executable (Application.StartupPath); under the
         // test host that is the host's own folder, so the tests' folder is named the executable's.
+        new MessageBoxes().Dispose();
         string folder = AppDomain.CurrentDomain.BaseDirectory;
         mono_runtime_set_main_args(1, new[] { Path.Combine(folder, "ClientTests.dll") });
         Environment.SetEnvironmentVariable("Temp", Path.GetTempPath());
@@ -121,26 +122,32 @@ static class World
 }
 
 /// <summary>
-/// Message boxes are modal and would wait forever under a virtual display: while this lives, each
-/// one that opens is answered (OK, or Answer) and its text kept.
+/// Message boxes are modal and would wait forever under a virtual display: from the first use on,
+/// every one that opens is answered at once (OK, or the Answer of the capture that is open) and its
+/// text kept by that capture.
 /// </summary>
 class MessageBoxes : IDisposable
 {
+    private static volatile MessageBoxes current;
     public List<string> Texts = new List<string>();
     public DialogResult Answer = DialogResult.OK;
-    private volatile bool stop;
 
-    public MessageBoxes()
+    static MessageBoxes()
     {
         Thread watcher = new Thread(Watch);
         watcher.IsBackground = true;
         watcher.Start();
     }
 
-    private void Watch()
+    public MessageBoxes()
+    {
+        current = this;
+    }
+
+    private static void Watch()
     {
         List<Form> seen = new List<Form>();
-        while (!stop)
+        while (true)
         {
             try
             {
@@ -149,9 +156,12 @@ class MessageBoxes : IDisposable
                     if (form.GetType().Name != "MessageBoxForm" || seen.Contains(form) || !form.IsHandleCreated)
                         continue;
                     seen.Add(form);
-                    lock (Texts)
-                        Texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                    form.BeginInvoke(new MethodInvoker(delegate { form.DialogResult = Answer; }));
+                    MessageBoxes capture = current;
+                    DialogResult answer = capture == null ? DialogResult.OK : capture.Answer;
+                    if (capture != null)
+                        lock (capture.Texts)
+                            capture.Texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.BeginInvoke(new MethodInvoker(delegate { form.DialogResult = answer; }));
                 }
             }
             catch (InvalidOperationException)
@@ -168,6 +178,6 @@ class MessageBoxes : IDisposable
 
     public void Dispose()
     {
-        stop = true;
+        current = null;
     }
 }

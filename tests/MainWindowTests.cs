@@ -88,6 +88,8 @@ public class MainWindowTests
         string entrustType = Misarel.PIP.Parameter.EntrustType;
         JadeInfo tea = MainForm3.jadeInfoList.Single(j => j.Code == "C003");
         decimal saleRate = tea.SaleContractBrokeRage;
+        CommonEntrust1 ce1 = SetParam.ce1;
+        CommonEntrust3 ce3 = SetParam.ce3;
         Misarel.PIP.Parameter.EntrustType = "经典竖向下单 ";
         MainForm3 vertical = new MainForm3(World.Client, World.Line);
         try
@@ -113,7 +115,62 @@ public class MainWindowTests
             Misarel.PIP.Parameter.EntrustType = entrustType;
             vertical.Close();
             MainForm3.form = main;
+            SetParam.ce1 = ce1;
+            SetParam.ce3 = ce3;
             CommonEntrust1.tab = World.Find<TabControl>(main, "tabControl1");
+        }
+    }
+
+    private static void Menu(MainForm3 main, string text)
+    {
+        main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
+    }
+
+    [Fact]
+    public void QuickOrderWindowOrdersWhileTheMainWindowHides()
+    {
+        MainForm3 main = World.Main;
+        Menu(main, "快速下单");
+        Assert.False(main.Visible);
+        OrderForm form = Application.OpenForms.OfType<OrderForm>().Single();
+        Assert.Equal("交易商100001", form.Text);
+        World.Find<ComboBox>(form, "cboScode").SelectedItem = "B002";
+        Assert.Equal(main.GetStock("B002").Sale1, World.Find<NumericUpDown>(form, "nudorderPrice").Value);
+        World.Find<NumericUpDown>(form, "nudorderCount").Value = 1;
+        using (MessageBoxes boxes = new MessageBoxes())
+        {
+            World.Find<Button>(form, "btnSubmit").PerformClick();
+            Assert.StartsWith("委托成功", boxes.Last);
+        }
+        form.Close();
+        Assert.True(main.Visible);
+    }
+
+    [Fact]
+    public void SettingsSaveTheQueryTabsOfBothPanels()
+    {
+        MainForm3 main = World.Main;
+        Menu(main, "系统设置");
+        Form settings = Application.OpenForms.Cast<Form>().Single(f => f.Text == "系统设置");
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        try
+        {
+            foreach (bool shown in new[] { false, true })
+            {
+                World.Find<CheckBox>(settings, "cbkMoneySearch").Checked = shown;
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    boxes.Answer = DialogResult.Yes;
+                    World.Find<Button>(settings, "button2").PerformClick();
+                    Assert.Equal(new[] { "确认要提交吗?", "保存成功！" }, boxes.Texts);
+                }
+                Assert.Equal(shown.ToString(), Misarel.PIP.Parameter.Read("/parameter/system/moneySearch"));
+                Assert.Equal(shown ? 10 : 9, tabs.TabPages.Count);
+            }
+        }
+        finally
+        {
+            settings.Close();
         }
     }
 }

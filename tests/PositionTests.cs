@@ -139,7 +139,7 @@ public class PositionTests
     }
 
     [Fact]
-    public void CancelledOrdersAndFundsTabs()
+    public void CancelFromTheUnfilledTabThenCancelledAndFundsTabs()
     {
         MainForm3 main = World.Main;
         SelfOrder order = new SelfOrder();
@@ -148,25 +148,26 @@ public class PositionTests
         order.OrderPrice = main.GetStock("A001").Buy1 - 1;
         using (new MessageBoxes())
             Misarel.PIP.Common.OrderHelper.DoOrder(main, order, World.Client);
-        int id = SelfOrderBLL.Read<List<SelfOrder>>(World.Query(QueryStrings.ENTRUSTMENTQUERY), "selforders").Max(o => o.Id);
-        Message cancel = new Message();
-        cancel.bizName = "SubmitOrder";
-        cancel.parames = new Dictionary<string, object> { { "selfOrder", new List<SelfOrder> { new SelfOrder { Id = id, Scode = "A001" } } }, { "actionType", "cancelorder" } };
-        Assert.Equal(0, World.Client.RequestMessage(cancel).code);
+        string id = SelfOrderBLL.Read<List<SelfOrder>>(World.Query(QueryStrings.ENTRUSTMENTQUERY), "selforders").Max(o => o.Id).ToString();
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        tabs.SelectedIndex = 1;
+        DataGridView unclosed = World.Find<DataGridView>(main, "dgvUnclosed");
+        DataGridViewRow row = null;
+        World.Pump(() => (row = unclosed.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => id.Equals(r.Cells[1].Value))) != null);
+        row.Cells[0].Value = "true";
+        using (MessageBoxes boxes = new MessageBoxes())
+        {
+            World.Find<Button>(main, "btnwithdrawn").PerformClick();
+            Assert.Equal("撤单成功：1笔", boxes.Last);
+        }
+        World.Pump(() => !unclosed.Rows.Cast<DataGridViewRow>().Any(r => id.Equals(r.Cells[1].Value)));
 
-        Form host = new Form();
-        WithdrawnSearch withdrawn = new WithdrawnSearch();
-        MoneySearch money = new MoneySearch();
-        host.Controls.Add(withdrawn);
-        host.Controls.Add(money);
-        host.Show();
-        withdrawn.BeginWithdrawnQuery();
-        DataGridView cancelled = World.Find<DataGridView>(withdrawn, "dgvResult");
-        World.Pump(() => cancelled.Rows.Cast<DataGridViewRow>().Any(r => id.ToString().Equals(r.Cells[0].Value) && r.Cells[9].Value.ToString().Length == 8));
-        money.BeginMoneyQuery();
-        DataGridView funds = World.Find<DataGridView>(money, "dgvResult");
+        tabs.SelectedIndex = 4;
+        DataGridView cancelled = World.Find<DataGridView>(World.Find<WithdrawnSearch>(main, "withdrawnSearch1"), "dgvResult");
+        World.Pump(() => cancelled.Rows.Cast<DataGridViewRow>().Any(r => id.Equals(r.Cells[0].Value) && r.Cells[9].Value.ToString().Length == 8));
+        tabs.SelectedIndex = 9;
+        DataGridView funds = World.Find<DataGridView>(World.Find<MoneySearch>(main, "moneySearch1"), "dgvResult");
         World.Pump(() => funds.Rows.Count > 0);
         Assert.Equal(World.Money().TotalPayMoney.ToString("0.00"), funds.Rows.Cast<DataGridViewRow>().Single(r => "可用资金".Equals(r.Cells[0].Value)).Cells[1].Value);
-        host.Close();
     }
 }
