@@ -162,8 +162,8 @@ namespace demo
                     max--;
                     continue;
                 }
-                // These checks compare object references, not values, so most fields are
-                // reassigned on every pass.
+                // The number checks compare values; the text checks compare object references,
+                // not values, so those fields are reassigned on every pass.
                 if (dr["委托编号"].ToString() != list[i].Id.ToString())
                     dr["委托编号"] = list[i].Id;
                 if (dr["商品代码"] != list[i].Scode)
