@@ -788,6 +788,8 @@ namespace demo
 
         public void SetTabpageParameter()
         {
+            // Detaching and re-attaching moves the selection across the pages; none of them is queried meanwhile.
+            this.tabControl1.SelectedIndexChanged -= new EventHandler(this.tabControl1_SelectedIndexChanged);
             // All pages are detached and then re-attached in a fixed order. Re-attaching appends
             // each page, so the tab order follows this sequence, and hidden pages take no index.
             this.tabPage1.Parent = null;
@@ -831,6 +833,7 @@ namespace demo
             //资金查询
             if (Parameter.MoneySearch)
                 this.tabPage9.Parent = this.tabControl1;
+            this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
         }
  
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)

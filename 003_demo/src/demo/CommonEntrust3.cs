@@ -694,6 +694,8 @@ namespace demo
         /// </summary>
         public void SetTabpageParameter()
         {
+            // Detaching and re-attaching moves the selection across the pages; none of them is queried meanwhile.
+            tabControl1.SelectedIndexChanged -= new EventHandler(tabControl1_SelectedIndexChanged);
             tabPage1.Parent = null;
             tabPage2.Parent = null;
             tabPage3.Parent = null;
@@ -714,6 +716,7 @@ namespace demo
             if (Parameter.OrderTogetherSearch) tabPage7.Parent = tabControl1;
             if (Parameter.ProfitAndLossSearch) tabPage8.Parent = tabControl1;
             if (Parameter.MoneySearch) tabPage9.Parent = tabControl1;
+            tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
         }
 
 

@@ -8,32 +8,68 @@ namespace demo
     [Serializable]
     public class DeliveryConfirm
     {
+        private int id;
         public int Id
-        { get; set; }
+        {
+            get { return id; }
+            set { id = value; }
+        }
+        private int matchid;
         /// <summary>
         /// 配对编号
         /// </summary>
         public int Matchid
-        { get; set; }
+        {
+            get { return matchid; }
+            set { matchid = value; }
+        }
+        private string scode;
         public string Scode
-        { get; set; }
+        {
+            get { return scode; }
+            set { scode = value; }
+        }
+        private int godownnum;
         /// <summary>
         /// 仓单编号
         /// </summary>
         public int Godownnum
-        { get; set; }
+        {
+            get { return godownnum; }
+            set { godownnum = value; }
+        }
+        private int deliveryamount;
         public int Deliveryamount
-        { get; set; }
+        {
+            get { return deliveryamount; }
+            set { deliveryamount = value; }
+        }
+        private string buyusername;
         public string Buyusername
-        { get; set; }
+        {
+            get { return buyusername; }
+            set { buyusername = value; }
+        }
+        private string saleusername;
         public string Saleusername
-        { get; set; }
+        {
+            get { return saleusername; }
+            set { saleusername = value; }
+        }
+        private int confirmstate;
         /// <summary>
         /// 确认状态(0未确认，1已确认)
         /// </summary>
         public int Confirmstate
-        { get; set; }
+        {
+            get { return confirmstate; }
+            set { confirmstate = value; }
+        }
+        private long confirmdate;
         public long Confirmdate
-        { get; set; }
+        {
+            get { return confirmdate; }
+            set { confirmdate = value; }
+        }
     }
 }

@@ -59,6 +59,8 @@ namespace demo
                     dt.Rows.Add("成交", trade.Scode, trade.TradeType == 0 ? "买入" : "卖出", trade.OrderType == 0 ? "订立" : "转让", trade.BuyPrice, trade.BuyCount, trade.Deposit, trade.ClosePrice);
                 foreach (Trade trade in report.OrderList)
                     dt.Rows.Add("订货", trade.Scode, trade.TradeType == 0 ? "买入" : "卖出", "订立", trade.BuyPrice, trade.BuyCount - trade.CloseCount, trade.GetRealDeposit());
+                foreach (Trade trade in report.MakeOverList)
+                    dt.Rows.Add("转让", trade.Scode, trade.TradeType == 0 ? "买入" : "卖出", "转让", trade.BuyPrice, trade.BuyCount, trade.Deposit, trade.ClosePrice);
             }
             new ExportFiles(fileName).ExportToExcelOF(dt, "日报");
         }

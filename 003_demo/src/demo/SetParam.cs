@@ -41,8 +41,8 @@ namespace demo
         public SoundPlayer entrustandcancelfailplayer = new SoundPlayer();
         #endregion
         /// <summary>
-        /// Sound, price and position tabs are not filled here; they are loaded when their tab is
-        /// selected or by the Load methods.
+        /// Sound, price, position and shortcut tabs are filled when the control loads
+        /// (SetParam_Load), and reloaded when their tab is selected.
         /// </summary>
         public SetParam()
         {
@@ -55,6 +55,10 @@ namespace demo
 
         private void SetParam_Load(object sender, EventArgs e)
         {
+            LoadPriceParam();
+            LoadGodownParam();
+            LoadShortCut();
+            LoadSound();
         }
         /// <summary>
         /// 保存系统参数配置
