@@ -48,6 +48,11 @@ namespace ExchangeServer
         public List<MoneyTransfer> Transfers { get; set; }
         #endregion
 
+        /// <summary>
+        /// Each position as it was before a transfer or a receipt swap changed it, with the time of the change.
+        /// </summary>
+        private List<KeyValuePair<long, Trade>> history = new List<KeyValuePair<long, Trade>>();
+
         private Member member { get { return Members[0]; } }
 
         public static Exchange Load(string seedFile)
@@ -296,6 +301,7 @@ namespace ExchangeServer
                 int count = Math.Min(left, position.BuyCount - position.CloseCount);
                 decimal released = position.Deposit * count / position.BuyCount;
                 decimal profit = (position.TradeType == 0 ? price - position.BuyPrice : position.BuyPrice - price) * count;
+                Keep(position);
                 position.CloseCount += count;
                 Money.DealDeposit -= released;
                 Money.TotalPayMoney += released + profit;
@@ -375,8 +381,8 @@ namespace ExchangeServer
         }
 
         /// <summary>
-        /// The statement of a day with fills: the funds, that day's fills and the positions open at
-        /// its end. A day without fills has no report.
+        /// The statement of a day with fills, from that day alone: its fills and transfers, the
+        /// positions open at its end and the funds as they stood then. A day without fills has no report.
         /// </summary>
         private void DailyReport(DateTime day, Hashtable response, DailyReportMessage reply)
         {
@@ -387,24 +393,49 @@ namespace ExchangeServer
                 response["message"] = "该日还没有日报";
                 return;
             }
+            List<Trade> open = Positions.Where(t => t.OrderTime < to).Select(t => AsAt(t, to)).Where(t => t.BuyCount > t.CloseCount).ToList();
+            decimal deposit = open.Sum(t => t.GetRealDeposit());
+            decimal frozen = Orders.Where(o => o.OrderTime < to && o.ChengJiaoCount < o.OrderCount && (o.Cancel == 0 || o.CancelTime >= to)).Sum(o => o.FrozenAmount);
             DailyUserFundstable funds = new DailyUserFundstable();
             funds.Userid = member.Uid;
             funds.UserName = member.UserName;
             funds.RealName = member.RealName;
             funds.DailyDate = from;
-            funds.BeginMoney = Money.BeginMoney;
-            funds.TodayInMoney = Transfers.Where(t => t.Type == 0 && t.Created >= from && t.Created < to).Sum(t => t.Amount);
-            funds.TodayOutMoney = Transfers.Where(t => t.Type == 1 && t.Created >= from && t.Created < to).Sum(t => t.Amount);
-            funds.AssignmentProfitAndLoss = Profits.Where(r => r.MakeoverDate >= from && r.MakeoverDate < to).Sum(r => r.Stamp);
-            funds.FinalMoney = Money.FinalMoney;
-            funds.Deposit = Money.DealDeposit;
-            funds.TotalPayMoney = Money.TotalPayMoney;
-            funds.CanOutMoney = Money.TotalPayMoney;
+            funds.BeginMoney = Math.Round(FinalMoneyAt(from), 2);
+            funds.TodayInMoney = Math.Round(Transfers.Where(t => t.Type == 0 && t.Created >= from && t.Created < to).Sum(t => t.Amount), 2);
+            funds.TodayOutMoney = Math.Round(Transfers.Where(t => t.Type == 1 && t.Created >= from && t.Created < to).Sum(t => t.Amount), 2);
+            funds.AssignmentProfitAndLoss = Math.Round(Profits.Where(r => r.MakeoverDate >= from && r.MakeoverDate < to).Sum(r => r.Stamp), 2);
+            funds.FinalMoney = Math.Round(FinalMoneyAt(to), 2);
+            funds.Deposit = Math.Round(deposit, 2);
+            funds.TotalPayMoney = Math.Round(FinalMoneyAt(to) - deposit - frozen, 2);
+            funds.CanOutMoney = funds.TotalPayMoney;
             reply.report = new Dailyreport();
             reply.report.DailyUserFundstable = funds;
             reply.report.TradeList = fills;
-            reply.report.OrderList = Positions.Where(t => t.OrderTime < to && t.BuyCount > t.CloseCount).ToList();
+            reply.report.OrderList = open;
             reply.report.MakeOverList = fills.Where(f => f.OrderType == 1).ToList();
+        }
+
+        /// <summary>
+        /// The final money at time t: today's, less every fee, transfer P/L and bank transfer since t.
+        /// </summary>
+        private decimal FinalMoneyAt(long t)
+        {
+            return Money.FinalMoney + Fills.Where(f => f.OrderTime >= t).Sum(f => f.ClosePrice) - Profits.Where(r => r.MakeoverDate >= t).Sum(r => r.Stamp)
+                - Transfers.Where(x => x.Created >= t).Sum(x => x.Type == 0 ? x.Amount : -x.Amount);
+        }
+
+        private void Keep(Trade position)
+        {
+            history.Add(new KeyValuePair<long, Trade>(Now(), Copy(position)));
+        }
+
+        /// <summary>
+        /// The position as it stood at time t: as it was before its first change since t.
+        /// </summary>
+        private Trade AsAt(Trade position, long t)
+        {
+            return history.Where(h => h.Key >= t && h.Value.Id == position.Id).Select(h => h.Value).FirstOrDefault() ?? position;
         }
         #endregion
 
@@ -555,10 +586,23 @@ namespace ExchangeServer
                     SelfOrder order = Orders.Find(o => o.Id == (int)p["orderid"]);
                     if (order == null)
                         throw Refuse("委托不存在：" + p["orderid"]);
+                    if (guarantee.Username != member.UserName)
+                        throw Refuse("仓单不属于交易商" + member.UserName + "：" + guarantee.Id);
+                    if (guarantee.Deliveryoccupation != 0)
+                        throw Refuse("仓单" + guarantee.Id + "已担保委托" + guarantee.Deliveryoccupation);
                     if (guarantee.Scode != order.Scode)
                         throw Refuse("仓单商品与委托商品不同");
                     order.AssuranceType = 1;
                     guarantee.Deliveryoccupation = order.Id;
+                    //持仓的现金保证金释放为可用资金
+                    Trade held = Positions.Find(t => t.Oid == order.Id && t.BuyCount > t.CloseCount);
+                    if (held != null)
+                    {
+                        Keep(held);
+                        Money.DealDeposit -= held.GetRealDeposit();
+                        Money.TotalPayMoney += held.GetRealDeposit();
+                        held.Deposit = 0;
+                    }
                     response["message"] = "仓单置换成功：仓单" + guarantee.Id + "担保委托" + order.Id;
                     break;
                 case "SubmitAudit/submitaudit":
