@@ -10,23 +10,15 @@ namespace TaldaVo
     /// <summary>
     /// 银行签约：向银行的签约地址（Parameter.xml的payaddress）提交市场代码、市场主机和加密的用户名，显示银行的答复
     /// </summary>
-    public class TransferClientWebForm : Form
+    public partial class TransferClientWebForm : Form
     {
         public Member member;
         public string market_code;
         public string market_host;
-        private TextBox txtAnswer = new TextBox();
 
         public TransferClientWebForm()
         {
-            Text = "银行签约";
-            ClientSize = new System.Drawing.Size(420, 160);
-            StartPosition = FormStartPosition.CenterScreen;
-            txtAnswer.Multiline = true;
-            txtAnswer.ReadOnly = true;
-            txtAnswer.Dock = DockStyle.Fill;
-            Controls.Add(txtAnswer);
-            Load += new EventHandler(TransferClientWebForm_Load);
+            InitializeComponent();
         }
 
         private void TransferClientWebForm_Load(object sender, EventArgs e)

@@ -19,7 +19,7 @@ namespace demo
     /// <summary>
     /// 交易主界面：行情表、下单区（横向或竖向）、资金栏和菜单
     /// </summary>
-    public class MainForm3 : Form
+    public partial class MainForm3 : Form
     {
         #region 共享数据
         public static MainForm3 form;
@@ -46,31 +46,21 @@ namespace demo
         public SoundPlayer orderdoneplayer = new SoundPlayer(Parameter.OrderdoneSound);
 
         private NetworkLine line;
-        private DataGridView dgvMain = new DataGridView();
-        private Label lblMoney = new Label();
         private TextBox txtfeedback;
         private TextBox txtorderLog;
         private Action<SelfStockPrice, bool> setTrade;
 
         public MainForm3(CommunicationClient client, NetworkLine line)
         {
+            InitializeComponent();
             form = this;
             this.client = client;
             this.line = line;
             Text = "交易商" + member.UserName + " " + member.RealName;
-            Size = new Size(1220, 760);
             if (Parameter.FormIcon != null)
                 Icon = Parameter.FormIcon;
 
             //行情表，第1列为商品代码
-            dgvMain.Dock = DockStyle.Fill;
-            dgvMain.ReadOnly = true;
-            dgvMain.AllowUserToAddRows = false;
-            dgvMain.RowHeadersVisible = false;
-            dgvMain.MultiSelect = false;
-            dgvMain.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            foreach (string name in new string[] { "#", "商品编号", "商品名称", "最新价", "涨跌", "涨跌幅", "买一价", "买一量", "卖一价", "卖一量", "成交量", "开盘价", "最高价", "最低价", "昨结算", "平均价", "商品属性" })
-                dgvMain.Columns.Add(name, name);
             foreach (SelfStockPrice item in selfStockPriceList)
                 item.setRow(dgvMain.Rows[dgvMain.Rows.Add(new object[] { dgvMain.Rows.Count + 1 })]);
 
@@ -87,62 +77,67 @@ namespace demo
             txtorderLog = vertical ? ce3.txtorderLog : ce1.txtorderLog;
             //查询页从CommonEntrust1.tab取页签，竖向下单时指向竖向下单区的页签
             ce3.Load += delegate { CommonEntrust1.tab = CommonEntrust3.tab; };
-
-            MenuStrip menu = new MenuStrip();
-            menu.Items.Add("系统设置", null, delegate
-            {
-                Form setForm = new Form();
-                setForm.Text = "系统设置";
-                setForm.Size = new Size(760, 560);
-                SetParam setParam = new SetParam();
-                setParam.Dock = DockStyle.Fill;
-                setForm.Controls.Add(setParam);
-                setForm.Show();
-            });
-            menu.Items.Add("日报", null, delegate
-            {
-                ReportForm reportForm = new ReportForm();
-                reportForm.member = member;
-                reportForm.client = client;
-                reportForm.Show();
-            });
-            menu.Items.Add("快速下单", null, delegate
-            {
-                OrderForm orderForm = new OrderForm(this);
-                orderForm.client = client;
-                orderForm.userName = member.UserName;
-                orderForm.Show();
-                Visible = false;
-            });
-            ToolStripMenuItem bank = new ToolStripMenuItem("银行业务");
-            bank.DropDownItems.Add("签约", null, delegate { BankBussiness().Sign(member, client); });
-            bank.DropDownItems.Add("转账", null, delegate { BankBussiness().Transfer(member, client); });
-            bank.DropDownItems.Add("华夏银行转账", null, delegate { BankBussiness().TransferHXB(member, client); });
-            bank.DropDownItems.Add("华夏银行转账二", null, delegate { BankBussiness().TransferHXBtwo(member, client); });
-            menu.Items.Add(bank);
-
-            SplitContainer split = new SplitContainer();
-            split.Dock = DockStyle.Fill;
-            split.Orientation = Orientation.Horizontal;
-            split.Panel1.Controls.Add(dgvMain);
             entrust.Dock = DockStyle.Fill;
             split.Panel2.Controls.Add(entrust);
-            lblMoney.Dock = DockStyle.Bottom;
-            Controls.Add(split);
-            Controls.Add(lblMoney);
-            Controls.Add(menu);
-            MainMenuStrip = menu;
-            split.SplitterDistance = 220;
 
             moneyHelper.moneyChangeEvent += moneyHelper_moneyChangeEvent;
             GetMoney();
-            Load += delegate
-            {
-                Thread quotation = new Thread(QuotationLoop);
-                quotation.Name = "Quotation";
-                quotation.IsBackground = true;
-                quotation.Start();
-            };
+        }
+
+        private void MainForm3_Load(object sender, EventArgs e)
+        {
+            Thread quotation = new Thread(QuotationLoop);
+            quotation.Name = "Quotation";
+            quotation.IsBackground = true;
+            quotation.Start();
+        }
+
+        private void menuSetParam_Click(object sender, EventArgs e)
+        {
+            Form setForm = new Form();
+            setForm.Text = "系统设置";
+            setForm.Size = new Size(760, 560);
+            SetParam setParam = new SetParam();
+            setParam.Dock = DockStyle.Fill;
+            setForm.Controls.Add(setParam);
+            setForm.Show();
+        }
+
+        private void menuReport_Click(object sender, EventArgs e)
+        {
+            ReportForm reportForm = new ReportForm();
+            reportForm.member = member;
+            reportForm.client = client;
+            reportForm.Show();
+        }
+
+        private void menuQuickOrder_Click(object sender, EventArgs e)
+        {
+            OrderForm orderForm = new OrderForm(this);
+            orderForm.client = client;
+            orderForm.userName = member.UserName;
+            orderForm.Show();
+            Visible = false;
+        }
+
+        private void menuSign_Click(object sender, EventArgs e)
+        {
+            BankBussiness().Sign(member, client);
+        }
+
+        private void menuTransfer_Click(object sender, EventArgs e)
+        {
+            BankBussiness().Transfer(member, client);
+        }
+
+        private void menuTransferHXB_Click(object sender, EventArgs e)
+        {
+            BankBussiness().TransferHXB(member, client);
+        }
+
+        private void menuTransferHXBtwo_Click(object sender, EventArgs e)
+        {
+            BankBussiness().TransferHXBtwo(member, client);
         }
 
         public SelfStockPrice GetStock(string scode)
@@ -239,6 +234,9 @@ namespace demo
                 //下单区显示选中商品（下单区选商品时也选中行情表中的行）的行情
                 if (dgvMain.SelectedRows.Count > 0)
                     setTrade(GetStock(dgvMain.SelectedRows[0].Cells[1].Value.ToString()), true);
+                //自动刷新资金：浮动盈亏随行情变化
+                if (Parameter.AutoRefrashMoney)
+                    moneyHelper.freshmoney(orderList, SelfOrderBLL.Query(client, QueryStrings.MONEYQUERY));
             }
             else if (msg is OrderReportLogMessage)
             {

@@ -8,11 +8,9 @@ namespace demo
     /// <summary>
     /// 查询页：一个查询按钮和结果表格，查询在后台线程进行，结果在界面线程绑定
     /// </summary>
-    public class QueryPanel : UserControl
+    public partial class QueryPanel : UserControl
     {
         private delegate void InvokeHandler();
-        protected Misarel.PIP.DataGridViewPlus dgvResult = new Misarel.PIP.DataGridViewPlus();
-        private Button btnQuery = new Button();
         private bool seaching = false;
         /// <summary>
         /// 向服务器查询并生成结果表
@@ -21,21 +19,12 @@ namespace demo
 
         public QueryPanel()
         {
-            Panel panel = new Panel();
-            panel.Dock = DockStyle.Top;
-            panel.Height = 25;
-            btnQuery.Name = "btnQuery";
-            btnQuery.Text = "查询";
-            btnQuery.Location = new System.Drawing.Point(3, 0);
-            btnQuery.Click += delegate { BeginQuery(); };
-            panel.Controls.Add(btnQuery);
-            dgvResult.Name = "dgvResult";
-            dgvResult.Dock = DockStyle.Fill;
-            dgvResult.ReadOnly = true;
-            dgvResult.AllowUserToAddRows = false;
-            dgvResult.RowHeadersVisible = false;
-            Controls.Add(dgvResult);
-            Controls.Add(panel);
+            InitializeComponent();
+        }
+
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            BeginQuery();
         }
 
         protected void BeginQuery()
