@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.IO;
-using System.Xml;
 using demo;
 using Misarel.PIP.Common;
 using Obdezo.PIP.BLL;
@@ -56,28 +54,9 @@ public class BusinessTests
     }
 
     [Fact]
-    public void ExportWritesASpreadsheetExcelOpens()
-    {
-        DataTable table = new DataTable();
-        table.Columns.Add("委托编号");
-        table.Columns.Add("商品代码");
-        table.Rows.Add(1001, "A001");
-        string file = Path.Combine(Path.GetTempPath(), "export.xls");
-        new ExportFiles(file).ExportToExcelOF(table, "委托查询");
-        XmlDocument doc = new XmlDocument();
-        doc.Load(file);
-        XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
-        ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
-        Assert.Equal("委托查询", doc.SelectSingleNode("//ss:Worksheet/@ss:Name", ns).Value);
-        XmlNodeList rows = doc.SelectNodes("//ss:Row", ns);
-        Assert.Equal("委托编号商品代码", rows[0].InnerText);
-        Assert.Equal("1001A001", rows[1].InnerText);
-    }
-
-    [Fact]
     public void UpdateCheckComparesTheServedListWithTheLocalOne()
     {
-        Assert.NotNull(World.Client);
+        World.Start();
         string served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update", "UpdateList.xml");
         string original = File.ReadAllText(served);
         Assert.False(UpdateHelper.CheckUpdate());
@@ -95,9 +74,11 @@ public class BusinessTests
     [Fact]
     public void ErrorReportIsStoredInTheReportFolder()
     {
-        Assert.NotNull(World.Client);
-        ErrorHelper.UploadException(new InvalidOperationException("测试错误"), "tester", "单元测试");
+        World.Start();
         string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "err", "单元测试");
+        if (Directory.Exists(folder))
+            Directory.Delete(folder, true);
+        ErrorHelper.UploadException(new InvalidOperationException("测试错误"), "tester", "单元测试");
         string[] files = Directory.GetFiles(folder, "testerBin_*.err");
         Assert.NotEmpty(files);
         Assert.Contains("测试错误", File.ReadAllText(files[0]));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,7 +36,7 @@ static class World
     {
         // The program reads Parameter.xml beside its executable (Application.StartupPath); under the
         // test host that is the host's own folder, so the tests' folder is named the executable's.
-        new MessageBoxes().Dispose();
+        RuntimeHelpers.RunClassConstructor(typeof(MessageBoxes).TypeHandle);
         string folder = AppDomain.CurrentDomain.BaseDirectory;
         mono_runtime_set_main_args(1, new[] { Path.Combine(folder, "ClientTests.dll") });
         Environment.SetEnvironmentVariable("Temp", Path.GetTempPath());
@@ -46,6 +47,13 @@ static class World
         Client = new CommunicationClient(Line.CommunicatServerIP, Line.CommunicatServerPort);
         MainForm3.member = Program.QueryMember(Client, Parameter.Read("/parameter/system/account"));
         SystemHelper.InitUserData(Client, delegate { });
+    }
+
+    /// <summary>
+    /// Starts the stand-in and the client, once for the run (the static constructor).
+    /// </summary>
+    public static void Start()
+    {
     }
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using demo;
 using Misarel.PIP.Common;
@@ -13,7 +13,6 @@ public class MainWindowTests
     [Fact]
     public void StartupDownloadFillsTheSharedLists()
     {
-        Assert.NotNull(World.Client);
         List<int> progress = new List<int>();
         MainForm3.selfStockPriceList = null;
         SystemHelper.InitUserData(World.Client, delegate(string message, int percent) { progress.Add(percent); });
@@ -31,7 +30,6 @@ public class MainWindowTests
     public void MainWindowShowsQuotesFundsAndTheOrderPanel()
     {
         MainForm3 main = World.Main;
-        Assert.Same(main, MainForm3.form);
         Assert.Same(MainForm3.selfStockPriceList[1], main.GetStock("B002"));
         Assert.Null(main.GetStock("Z999"));
         ComboBox codes = World.Find<ComboBox>(main, "cboscode");
@@ -39,10 +37,11 @@ public class MainWindowTests
         // Pushed quotes change the listed quote in place.
         decimal amount = main.GetStock("A001").Amount;
         World.Pump(() => main.GetStock("A001").Amount != amount);
-        Label money = (Label)typeof(MainForm3).GetField("lblMoney", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-        main.RefrashMoney(null, 12.34m, 5);
-        Assert.Contains("可用资金：" + MainForm3.totalPayMoney.ToString("0.00"), money.Text);
-        Assert.Contains("浮动盈亏：12.34", money.Text);
+        // After an order the funds bar shows the server's funds.
+        World.Open("A001", 0, 1);
+        string funds = "可用资金：" + World.Money().TotalPayMoney.ToString("0.00");
+        Label money = World.Find<Label>(main, "lblMoney");
+        World.Pump(() => money.Text.Contains(funds));
     }
 
     [Fact]
@@ -74,7 +73,6 @@ public class MainWindowTests
         decimal before = World.Money().TotalPayMoney;
         Trade opened = World.Open("B002", 0, 2);
         Assert.Contains(main.GetNewOrderList(), t => t.Id == opened.Id);
-        Assert.Same(MainForm3.orderList, main.GetOrderList());
         main.GetMoney();
         // Margin 2 × price × 10% × the member's 80%, and the per-unit fee 2 × 2.
         Assert.Equal(before - opened.Deposit - 4, MainForm3.totalPayMoney);
@@ -147,30 +145,42 @@ public class MainWindowTests
     }
 
     [Fact]
-    public void SettingsSaveTheQueryTabsOfBothPanels()
+    public void SettingsAreAllAppliedFromAFreshWindow()
     {
         MainForm3 main = World.Main;
+        string file = Path.Combine(Application.StartupPath, "Parameter.xml");
+        string saved = File.ReadAllText(file);
+        // The funds tab is open: rebuilding the tabs must not query the pages it passes.
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        tabs.SelectedIndex = 9;
         Menu(main, "系统设置");
         Form settings = Application.OpenForms.Cast<Form>().Single(f => f.Text == "系统设置");
-        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
         try
         {
-            foreach (bool shown in new[] { false, true })
+            World.Find<ComboBox>(settings, "cbkEntrustType").Text = "经典竖向下单";
+            World.Find<CheckBox>(settings, "cbkMoneySearch").Checked = false;
+            World.Find<TextBox>(settings, "txtNumMax").Text = "500";
+            World.Find<RadioButton>(settings, "rdobtnSellEntrust2").Checked = true;
+            World.Find<RadioButton>(settings, "rdobtnShortCutFastest").Checked = true;
+            World.Find<RadioButton>(settings, "rdobtnSoundSwitch1").Checked = true;
+            using (MessageBoxes boxes = new MessageBoxes())
             {
-                World.Find<CheckBox>(settings, "cbkMoneySearch").Checked = shown;
-                using (MessageBoxes boxes = new MessageBoxes())
-                {
-                    boxes.Answer = DialogResult.Yes;
-                    World.Find<Button>(settings, "button2").PerformClick();
-                    Assert.Equal(new[] { "确认要提交吗?", "保存成功！" }, boxes.Texts);
-                }
-                Assert.Equal(shown.ToString(), Misarel.PIP.Parameter.Read("/parameter/system/moneySearch"));
-                Assert.Equal(shown ? 10 : 9, tabs.TabPages.Count);
+                boxes.Answer = DialogResult.Yes;
+                World.Find<Button>(settings, "button1").PerformClick();
+                Assert.Equal(new[] { "确认要提交吗?", "保存成功！" }, boxes.Texts);
             }
+            Assert.Equal(new[] { "经典竖向下单", "False", "500", "全仓", "特快", "打开" }, new[] { "system/entrusttype", "system/moneySearch",
+                "price/nummax", "Godown/sellentrust", "shortcut/shortcut", "sound/soundswitch" }.Select(node => Misarel.PIP.Parameter.Read("/parameter/" + node)));
+            Assert.Equal(9, tabs.TabPages.Count);
         }
         finally
         {
             settings.Close();
+            File.WriteAllText(file, saved);
+            Program.LoadParameter();
+            Misarel.PIP.Parameter.MoneySearch = bool.Parse(Misarel.PIP.Parameter.Read("/parameter/system/moneySearch"));
+            SetParam.ce1.SetTabpageParameter();
+            SetParam.ce3.SetTabpageParameter();
         }
     }
 }

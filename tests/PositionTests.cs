@@ -124,9 +124,8 @@ public class PositionTests
     public void ReceiptSwapGuaranteesTheOrderWithTheChosenReceipt()
     {
         DisplaceGodownForm form = new DisplaceGodownForm();
-        form.client = World.Client;
+        form.client = World.Main.client;
         form.orderId = "1";
-        Assert.NotNull(World.Main);
         form.Show();
         DataGridView receipts = World.Find<DataGridView>(form, "dgvGodown");
         receipts.Rows.Cast<DataGridViewRow>().First(r => 11.Equals(r.Cells[0].Value)).Selected = true;
@@ -167,7 +166,7 @@ public class PositionTests
         World.Pump(() => cancelled.Rows.Cast<DataGridViewRow>().Any(r => id.Equals(r.Cells[0].Value) && r.Cells[9].Value.ToString().Length == 8));
         tabs.SelectedIndex = 9;
         DataGridView funds = World.Find<DataGridView>(World.Find<MoneySearch>(main, "moneySearch1"), "dgvResult");
-        World.Pump(() => funds.Rows.Count > 0);
-        Assert.Equal(World.Money().TotalPayMoney.ToString("0.00"), funds.Rows.Cast<DataGridViewRow>().Single(r => "可用资金".Equals(r.Cells[0].Value)).Cells[1].Value);
+        string available = World.Money().TotalPayMoney.ToString("0.00");
+        World.Pump(() => funds.Rows.Cast<DataGridViewRow>().Any(r => "可用资金".Equals(r.Cells[0].Value) && available.Equals(r.Cells[1].Value)));
     }
 }

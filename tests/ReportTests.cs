@@ -11,8 +11,8 @@ public class ReportTests
     private static ReportForm Query(DateTime day, MessageBoxes boxes)
     {
         ReportForm form = new ReportForm();
-        form.member = MainForm3.member;
         form.client = World.Client;
+        form.member = MainForm3.member;
         form.Show();
         Assert.Equal(DateTime.Now.Date.AddDays(-1), World.Find<DateTimePicker>(form, "dateTimePicker1").Value);
         World.Find<DateTimePicker>(form, "dateTimePicker1").Value = day;
@@ -29,7 +29,6 @@ public class ReportTests
     [Fact]
     public void DayWithFillsShowsItsStatement()
     {
-        Assert.NotNull(World.Client);
         if (Directory.Exists("report"))
             Directory.Delete("report", true);
         using (MessageBoxes boxes = new MessageBoxes())
@@ -37,7 +36,7 @@ public class ReportTests
             string[] cells = Cells(Query(new DateTime(2026, 12, 10), boxes));
             Assert.Empty(boxes.Texts);
             Assert.Contains("交易商 100001 张三", cells);
-            Assert.Contains("期初资金 100000", cells);
+            Assert.Contains("期初资金 100000.00", cells);
             Assert.Contains("成交 A001 买入 订立 49.8 10 99.6 0.498", cells);
         }
         XmlDocument file = new XmlDocument();
@@ -48,7 +47,6 @@ public class ReportTests
     [Fact]
     public void DayWithoutFillsOrNotYetOverHasNoReport()
     {
-        Assert.NotNull(World.Client);
         using (MessageBoxes boxes = new MessageBoxes())
         {
             Assert.Equal(new[] { "栏目 商品代码 买卖 订转 价格 数量 保证金 金额", "该日还没有日报" }, Cells(Query(new DateTime(2026, 11, 2), boxes)));

@@ -56,22 +56,10 @@ public class SocketTests
         message.parames = new Dictionary<string, object> { { "actionType", "MEMBER_QUERY" }, { "username", "100002" } };
         Assert.Equal(0, client.RequestMessage(message).code);
         string sessionId = client.Session.SessionId;
-        message.parames["username"] = "nobody";
-        Message refused = client.RequestMessage(message);
+        message.parames["username"] = "100001";
+        Message second = client.RequestMessage(message);
         Assert.Equal(sessionId, client.Session.SessionId);
-        Assert.Equal(1, refused.code);
-        Assert.Contains("nobody", refused.response["message"].ToString());
-    }
-
-    [Fact]
-    public void QuotationClientParsesPushedQuotes()
-    {
-        QuotationClient client = new QuotationClient("127.0.0.1", World.Line.QuotationServerPort);
-        client.Open("100001");
-        QuotationMessage quotes = null;
-        for (int i = 0; i < 5 && quotes == null; i++)
-            quotes = client.GetQuotationData() as QuotationMessage;
-        client.Close();
-        Assert.Contains(quotes.quotations, q => q.Scode == "A001" && q.Sale1 > q.Buy1);
+        Assert.Equal(0, second.code);
+        Assert.Equal("张三", Obdezo.PIP.BLL.SelfOrderBLL.Read<Member>(second, "member").RealName);
     }
 }

@@ -7,7 +7,8 @@ public class WarehouseTests
 {
     private static WarehouseBusiness Business()
     {
-        Assert.NotNull(World.Main);
+        // WarehouseBusiness takes its connection from the main window.
+        MainForm3.form = World.Main;
         return new WarehouseBusiness();
     }
 
