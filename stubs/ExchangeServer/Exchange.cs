@@ -394,7 +394,7 @@ namespace ExchangeServer
                 return;
             }
             List<Trade> open = Positions.Where(t => t.OrderTime < to).Select(t => AsAt(t, to)).Where(t => t.BuyCount > t.CloseCount).ToList();
-            decimal deposit = open.Sum(t => t.GetRealDeposit());
+            decimal deposit = open.Sum(t => t.GetRealDeposit()), final = FinalMoneyAt(to);
             decimal frozen = Orders.Where(o => o.OrderTime < to && o.ChengJiaoCount < o.OrderCount && (o.Cancel == 0 || o.CancelTime >= to)).Sum(o => o.FrozenAmount);
             DailyUserFundstable funds = new DailyUserFundstable();
             funds.Userid = member.Uid;
@@ -405,9 +405,9 @@ namespace ExchangeServer
             funds.TodayInMoney = Math.Round(Transfers.Where(t => t.Type == 0 && t.Created >= from && t.Created < to).Sum(t => t.Amount), 2);
             funds.TodayOutMoney = Math.Round(Transfers.Where(t => t.Type == 1 && t.Created >= from && t.Created < to).Sum(t => t.Amount), 2);
             funds.AssignmentProfitAndLoss = Math.Round(Profits.Where(r => r.MakeoverDate >= from && r.MakeoverDate < to).Sum(r => r.Stamp), 2);
-            funds.FinalMoney = Math.Round(FinalMoneyAt(to), 2);
+            funds.FinalMoney = Math.Round(final, 2);
             funds.Deposit = Math.Round(deposit, 2);
-            funds.TotalPayMoney = Math.Round(FinalMoneyAt(to) - deposit - frozen, 2);
+            funds.TotalPayMoney = Math.Round(final - deposit - frozen, 2);
             funds.CanOutMoney = funds.TotalPayMoney;
             reply.report = new Dailyreport();
             reply.report.DailyUserFundstable = funds;
@@ -598,9 +598,10 @@ namespace ExchangeServer
                     Trade held = Positions.Find(t => t.Oid == order.Id && t.BuyCount > t.CloseCount);
                     if (held != null)
                     {
+                        decimal released = held.GetRealDeposit();
                         Keep(held);
-                        Money.DealDeposit -= held.GetRealDeposit();
-                        Money.TotalPayMoney += held.GetRealDeposit();
+                        Money.DealDeposit -= released;
+                        Money.TotalPayMoney += released;
                         held.Deposit = 0;
                     }
                     response["message"] = "仓单置换成功：仓单" + guarantee.Id + "担保委托" + order.Id;
