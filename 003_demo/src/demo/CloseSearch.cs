@@ -260,11 +260,15 @@ namespace demo
             // Only one query runs at a time. The tab control and the buttons stay disabled until
             // it finishes.
             if (seaching) return;
-            Tab.Enabled = false;
-            seaching = true;
+            // Like the table below, the controls are changed through Invoke on the control's thread.
+            this.Invoke(new InvokeHandler(delegate
+            {
+                Tab.Enabled = false;
+                seaching = true;
 
-            this.panel2.Enabled = false;
-            this.btnSearchQuery.Text = "查询中";
+                this.panel2.Enabled = false;
+                this.btnSearchQuery.Text = "查询中";
+            }));
             Obdezo.PIP.Socket.Message msg = new Obdezo.PIP.Socket.Message();
             msg.bizName = "Order";
             msg.parames = new Dictionary<string, Object>();
@@ -276,47 +280,64 @@ namespace demo
             if (client == null)
                 setClient();
 
-            Obdezo.PIP.Socket.Message msgRes = client.RequestMessage(msg);
-            if (msgRes.code == 0)
+            try
             {
-                if (msgRes.response["trades"] != null)
+                Obdezo.PIP.Socket.Message msgRes = client.RequestMessage(msg);
+                if (msgRes.code == 0)
                 {
-                    DataContractJsonSerializer Json_trades = new DataContractJsonSerializer(new List<Trade>().GetType());
-                    MemoryStream msOrder = new MemoryStream(Encoding.UTF8.GetBytes(msgRes.response["trades"].ToString()));
-                    List<Trade> list = (List<Trade>)Json_trades.ReadObject(msOrder);
-
-                    closedOrderList = list;//记录已平仓流水列表
-                    closedColumns = new List<string>();
-
-                    // Row cells are assigned by these exact names in CreateClosedEntrustDataTable.
-                    // Renaming one here without renaming it there makes that assignment throw.
-                    closedColumns.AddRange(new string[] { "委托编号", "成交编码", "商品代码", "买卖", "订转", "成交价格", "成交数量", "保证金", "手续费", "转让盈亏", "担保", "委托类型", "成交日期", "成交时间", });
-                    //已平仓
-                    if (IsHandleCreated)
+                    if (msgRes.response["trades"] != null)
                     {
-                        // CloseQuery runs on the thread started by BeginCloseQuery, so the table
-                        // is built and bound through Invoke on the control's thread. Invoke needs
-                        // a window handle, so nothing is shown before one exists.
-                        this.Invoke(new InvokeHandler(delegate
+                        DataContractJsonSerializer Json_trades = new DataContractJsonSerializer(new List<Trade>().GetType());
+                        MemoryStream msOrder = new MemoryStream(Encoding.UTF8.GetBytes(msgRes.response["trades"].ToString()));
+                        List<Trade> list = (List<Trade>)Json_trades.ReadObject(msOrder);
+
+                        closedOrderList = list;//记录已平仓流水列表
+                        closedColumns = new List<string>();
+
+                        // Row cells are assigned by these exact names in CreateClosedEntrustDataTable.
+                        // Renaming one here without renaming it there makes that assignment throw.
+                        closedColumns.AddRange(new string[] { "委托编号", "成交编码", "商品代码", "买卖", "订转", "成交价格", "成交数量", "保证金", "手续费", "转让盈亏", "担保", "委托类型", "成交日期", "成交时间", });
+                        //已平仓
+                        if (IsHandleCreated)
                         {
-                            DataTable dt = CreateClosedEntrustDataTable(closedOrderList, closedColumns);
+                            // CloseQuery runs on the thread started by BeginCloseQuery, so the table
+                            // is built and bound through Invoke on the control's thread. Invoke needs
+                            // a window handle, so nothing is shown before one exists.
+                            this.Invoke(new InvokeHandler(delegate
+                            {
+                                DataTable dt = CreateClosedEntrustDataTable(closedOrderList, closedColumns);
 
-                            // The grid's current columns are cleared first so that it shows only
-                            // the columns of the table bound next.
-                            dgvCloseEntrust.Columns.Clear();
+                                // The grid's current columns are cleared first so that it shows only
+                                // the columns of the table bound next.
+                                dgvCloseEntrust.Columns.Clear();
 
-                            dgvCloseEntrust.DataSource = dt;
+                                dgvCloseEntrust.DataSource = dt;
 
-                        }));
+                            }));
+                        }
                     }
                 }
             }
-            // Controls are re-enabled whether or not the server returned trades.
-            this.btnSearchQuery.Text = "查询";
-            this.panel2.Enabled = true;
-            dgvCloseEntrust.Refresh();
-            seaching = false;
-            Tab.Enabled = true;
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke(new InvokeHandler(delegate
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                // Controls are re-enabled whether or not the server returned trades.
+                this.Invoke(new InvokeHandler(delegate
+                {
+                    this.btnSearchQuery.Text = "查询";
+                    this.panel2.Enabled = true;
+                    dgvCloseEntrust.Refresh();
+                    seaching = false;
+                    Tab.Enabled = true;
+                }));
+            }
         }
         /// <summary>
         /// Builds one row per trade plus a totals row. For example, three trades with counts 2, 5
@@ -461,7 +482,8 @@ namespace demo
             // A Thread object cannot be started twice, so every query gets a new one.
             th = new Thread(CloseQuery);
             th.Name = "CloseSearch";
-
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
     }

@@ -134,6 +134,7 @@ namespace demo
             dataRow["委托数量"] = n_orderCount;
             dataRow["未成交数量"] = n_cjlCount;
             dataRow["预扣保证金"] = string.Format("{0:0.00}", n_AssurancePriceCount);
+            dataRow["预扣手续费"] = string.Format("{0:0.00}", n_OrderRateCount);
             dataRow["担保"] = "";
             dataRow["日期"] = "";
             dataRow["时间"] = "";
@@ -841,9 +842,9 @@ namespace demo
             // The tabs are disabled while a query starts, so the user cannot switch pages
             // mid-start. They are re-enabled at the end in every case.
             tabControl1.Enabled = false;
-            // These index numbers match the positions only when all ten pages are attached in the
-            // order set in SetTabpageParameter.
-            switch (tabControl1.SelectedIndex)
+            // The case numbers are the pages' places in the order set in SetTabpageParameter,
+            // counted over all ten pages, so a page hidden by the settings shifts none of them.
+            switch (Array.IndexOf(new TabPage[] { tabPage1, tabPage2, tabPage3, tabPage4, tabPage10, tabPage5, tabPage6, tabPage7, tabPage8, tabPage9 }, tabControl1.SelectedTab))
             {
                 case 0:
                     tabControl1.Enabled = true;
@@ -1019,8 +1020,9 @@ namespace demo
 
                 tabFont = new Font(e.Font, FontStyle.Bold);
                 backBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, SystemColors.Control, SystemColors.Control, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal);
-                // This replaces the gradient brush from the previous line. The selected tab is
-                // drawn in flat grey.
+                // This replaces the gradient brush from the previous line, which is released. The
+                // selected tab is drawn in flat grey.
+                backBrush.Dispose();
                 backBrush = new SolidBrush(Color.FromArgb(230, 230, 230));
                 foreBrush = Brushes.Red;
             }
@@ -1035,6 +1037,13 @@ namespace demo
             stringFlags.Alignment = StringAlignment.Center;
             e.Graphics.FillRectangle(backBrush, rect);
             e.Graphics.DrawString(tabName, tabFont, foreBrush, rect, stringFlags);
+            // What was made for this header is released; the shared font and brush are not.
+            backBrush.Dispose();
+            stringFlags.Dispose();
+            if (tabFont != e.Font)
+                tabFont.Dispose();
+            if (foreBrush != Brushes.Red)
+                foreBrush.Dispose();
         }
         #endregion
 

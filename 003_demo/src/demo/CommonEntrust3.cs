@@ -135,6 +135,7 @@ namespace demo
             row["委托数量"] = orderCount;
             row["未成交数量"] = unCloseCount;
             row["预扣保证金"] = string.Format("{0:0.00}", assuranceCount);
+            row["预扣手续费"] = string.Format("{0:0.00}", rateCount);
             row["担保"] = "";
             row["日期"] = "";
             row["时间"] = "";
@@ -721,14 +722,15 @@ namespace demo
 
 
         /// <summary>
-        /// The case numbers follow the designer's page order, 系统回报 through 资金查询 with 查撤单 at index
-        /// 4. The control is disabled while a query starts so a second switch cannot begin another
-        /// one.
+        /// The case numbers follow the page order set in SetTabpageParameter, 系统回报 through 资金查询
+        /// with 查撤单 at 4, counted over all ten pages, so a page hidden by the settings shifts none
+        /// of them. The control is disabled while a query starts so a second switch cannot begin
+        /// another one.
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            switch (tabControl1.SelectedIndex)
+            switch (Array.IndexOf(new TabPage[] { tabPage1, tabPage2, tabPage3, tabPage4, tabPage10, tabPage5, tabPage6, tabPage7, tabPage8, tabPage9 }, tabControl1.SelectedTab))
             {
                 case 0:
                     tabControl1.Enabled = true;
@@ -937,6 +939,13 @@ namespace demo
 
             e.Graphics.FillRectangle(rectBack, tabHeaderRect);
             e.Graphics.DrawString(tabName, drawFont, drawBrush, tabHeaderRect, sftR);
+            // What was made for this header is released; the shared font and brush are not.
+            rectBack.Dispose();
+            sftR.Dispose();
+            if (drawFont != e.Font)
+                drawFont.Dispose();
+            if (drawBrush != Brushes.Red)
+                drawBrush.Dispose();
         }
 
         private Color orgBackColor;

@@ -48,69 +48,88 @@ namespace demo
             // while a query runs does nothing.
             if (seaching) return;
             seaching = true;
-            // These controls are touched from the worker thread, not through Invoke; the tab and
-            // the button panel stay disabled until the reply is handled.
-            this.Tab.Enabled = false;
-            this.panel13.Enabled = false;
-            this.btnQuerySubmit.Text = "查询中";
+            // These controls are changed through Invoke on the control's thread; the tab and the
+            // button panel stay disabled until the reply is handled.
+            this.Invoke(new InvokeHandler(delegate()
+            {
+                this.Tab.Enabled = false;
+                this.panel13.Enabled = false;
+                this.btnQuerySubmit.Text = "查询中";
+            }));
             Obdezo.PIP.Socket.Message message = new Obdezo.PIP.Socket.Message();
             message.bizName = "Order";
             message.parames = new Dictionary<string, object>();
             message.parames.Add("querytype", 0);
             message.parames.Add("querystring", "closetogetherquery");
-            // Takes the client from the main form on first use; if neither exists, client stays
-            // null and the request below throws.
-            setClient();
-            Obdezo.PIP.Socket.Message mes = client.RequestMessage(message);
-            // Any nonzero code leaves the grid as it was; only the button text and enabled state
-            // are restored.
-            if (mes.code == 0)
+            try
             {
-                if (mes.response["tradeTogethers"] != null)
+                // Takes the client from the main form on first use; if neither exists, client stays
+                // null and the request below fails.
+                setClient();
+                Obdezo.PIP.Socket.Message mes = client.RequestMessage(message);
+                // Any nonzero code leaves the grid as it was; only the button text and enabled state
+                // are restored.
+                if (mes.code == 0)
                 {
-                    //json反序列化
-                    DataContractJsonSerializer js = new DataContractJsonSerializer(new List<TradeTogether>().GetType());
-                    MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(mes.response["tradeTogethers"].ToString()));
-                    // The reply field holds a JSON array that is parsed into TradeTogether
-                    // objects.
-                    OrderList = (List<TradeTogether>)js.ReadObject(ms);
-                    columns = new List<string>();
-                    // These names must match the DataPropertyName of the grid columns in the
-                    // designer, or those columns show nothing.
-                    columns.AddRange(new string[]{"scode","buyOrderCount",
-                                                    "buyOrderAvgPrice" ,
-                                                    "sellOrderCount" ,
-                                                    "sellOrderAvgPrice",
-                                                    "buyMakeOverCount" ,
-                                                    "buyMakeOverAvgPrice" ,
-                                                    "sellMakeOverCount" ,
-                                                    "sellMakeOverAvgPrice",
-                                                    "totalCount" });
-                    // Invoke needs a window handle; without one the result is parsed but never
-                    // shown.
-                    if (this.IsHandleCreated)
+                    if (mes.response["tradeTogethers"] != null)
                     {
-                        // The DataSource is set on the UI thread; Invoke blocks this worker until
-                        // the grid is bound.
-                        this.Invoke(new InvokeHandler(delegate()
+                        //json反序列化
+                        DataContractJsonSerializer js = new DataContractJsonSerializer(new List<TradeTogether>().GetType());
+                        MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(mes.response["tradeTogethers"].ToString()));
+                        // The reply field holds a JSON array that is parsed into TradeTogether
+                        // objects.
+                        OrderList = (List<TradeTogether>)js.ReadObject(ms);
+                        columns = new List<string>();
+                        // These names must match the DataPropertyName of the grid columns in the
+                        // designer, or those columns show nothing.
+                        columns.AddRange(new string[]{"scode","buyOrderCount",
+                                                        "buyOrderAvgPrice" ,
+                                                        "sellOrderCount" ,
+                                                        "sellOrderAvgPrice",
+                                                        "buyMakeOverCount" ,
+                                                        "buyMakeOverAvgPrice" ,
+                                                        "sellMakeOverCount" ,
+                                                        "sellMakeOverAvgPrice",
+                                                        "totalCount" });
+                        // Invoke needs a window handle; without one the result is parsed but never
+                        // shown.
+                        if (this.IsHandleCreated)
                         {
+                            // The DataSource is set on the UI thread; Invoke blocks this worker until
+                            // the grid is bound.
+                            this.Invoke(new InvokeHandler(delegate()
+                            {
 
-                            DataTable table = CreateOrderTogetherDataTable(OrderList, columns);
-                            dgvClosedTogether.DataSource = table;
+                                DataTable table = CreateOrderTogetherDataTable(OrderList, columns);
+                                dgvClosedTogether.DataSource = table;
 
 
 
-                        }));
+                            }));
+                        }
                     }
-                }
 
+                }
             }
-            // Runs whether or not the query returned data, so the controls are always re-enabled
-            // unless an exception escapes above.
-            this.btnQuerySubmit.Text = "查询";
-            this.panel13.Enabled = true;
-            seaching = false;
-            this.Tab.Enabled = true;
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke(new InvokeHandler(delegate()
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                // Runs whether or not the query returned data, so the controls are always re-enabled.
+                this.Invoke(new InvokeHandler(delegate()
+                {
+                    this.btnQuerySubmit.Text = "查询";
+                    this.panel13.Enabled = true;
+                    seaching = false;
+                    this.Tab.Enabled = true;
+                }));
+            }
         }
         /// <summary>
         /// 创建汇总数据表格
@@ -207,6 +226,8 @@ namespace demo
 
             th = new Thread(new ThreadStart(DealTogetherQuery));
             th.Name = "DealTogetherQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
     }

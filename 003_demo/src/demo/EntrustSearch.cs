@@ -63,58 +63,78 @@ namespace demo
         /// </summary>
         public void EntrustQuery()
         {
-            // The tab control is disabled before the busy check, so a call that returns early
-            // leaves it disabled.
-            Tab.Enabled = false;
             if (seaching) return;
             seaching = true;
-            this.panel2.Enabled = false;
-            if (client == null)
-                setClient();
-            Message outMessage = null;
-            Message pushMessage = null;
-            outMessage = new Message();
-            outMessage.bizName = "Order";
-            outMessage.parames = new Dictionary<string, object>();
-            outMessage.parames.Add("querytype", 0);
-            outMessage.parames.Add("querystring", "entrustmentquery");
-            // This runs on a worker thread and blocks until the server replies.
-            pushMessage = client.RequestMessage(outMessage);
-            if (pushMessage.code == 0)
+            // This runs on a worker thread, so the controls are changed through Invoke on the
+            // control's thread.
+            this.Invoke(new InvokeHandler(() =>
             {
-                System.Runtime.Serialization.Json.DataContractJsonSerializer serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(
-                                   (new List<SelfOrder>()).GetType());
-                if (pushMessage.response["selforders"] != null)
+                Tab.Enabled = false;
+                this.panel2.Enabled = false;
+            }));
+            try
+            {
+                if (client == null)
+                    setClient();
+                Message outMessage = null;
+                Message pushMessage = null;
+                outMessage = new Message();
+                outMessage.bizName = "Order";
+                outMessage.parames = new Dictionary<string, object>();
+                outMessage.parames.Add("querytype", 0);
+                outMessage.parames.Add("querystring", "entrustmentquery");
+                // This runs on a worker thread and blocks until the server replies.
+                pushMessage = client.RequestMessage(outMessage);
+                if (pushMessage.code == 0)
                 {
-                    var rusult = new MemoryStream(Encoding.UTF8.GetBytes(
-                pushMessage.response["selforders"].ToString()));
-                    selfOrderList = (List<SelfOrder>)serializer.ReadObject(rusult);
-                    selfOrderColumns = new List<string>();
-                    selfOrderColumns.AddRange(new string[]{"委托编号","商品代码","买卖","订转","委托价格","委托数量",
-                    "未成交数量","预扣保证金","预扣手续费","担保","状态","日期","时间","撤单时间","撤单类型"});
-                    // Without a window handle the parsed list is kept but the grid is not
-                    // refreshed.
-                    if (this.IsHandleCreated)
+                    System.Runtime.Serialization.Json.DataContractJsonSerializer serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(
+                                       (new List<SelfOrder>()).GetType());
+                    if (pushMessage.response["selforders"] != null)
                     {
-                        // DataTable and grid changes must run on the UI thread, so they are
-                        // marshalled through Invoke.
-                        this.Invoke(new InvokeHandler(() =>
+                        var rusult = new MemoryStream(Encoding.UTF8.GetBytes(
+                    pushMessage.response["selforders"].ToString()));
+                        selfOrderList = (List<SelfOrder>)serializer.ReadObject(rusult);
+                        selfOrderColumns = new List<string>();
+                        selfOrderColumns.AddRange(new string[]{"委托编号","商品代码","买卖","订转","委托价格","委托数量",
+                        "未成交数量","预扣保证金","预扣手续费","担保","状态","日期","时间","撤单时间","撤单类型"});
+                        // Without a window handle the parsed list is kept but the grid is not
+                        // refreshed.
+                        if (this.IsHandleCreated)
                         {
-                            entrustDataTable = CreateEntrustDataTable(selfOrderList, selfOrderColumns);
-                            // The grid is bound only once; later refreshes update the same table
-                            // in place.
-                            if (!dataTableCreated)
-                                dgvEntrust.DataSource = entrustDataTable;
-                            dataTableCreated = true;
-                        }));
+                            // DataTable and grid changes must run on the UI thread, so they are
+                            // marshalled through Invoke.
+                            this.Invoke(new InvokeHandler(() =>
+                            {
+                                entrustDataTable = CreateEntrustDataTable(selfOrderList, selfOrderColumns);
+                                // The grid is bound only once; later refreshes update the same table
+                                // in place.
+                                if (!dataTableCreated)
+                                    dgvEntrust.DataSource = entrustDataTable;
+                                dataTableCreated = true;
+                            }));
 
+                        }
                     }
                 }
             }
-            // These are reached only if nothing above throws, since there is no try/finally.
-            this.panel2.Enabled = true;
-            seaching = false;
-            Tab.Enabled = true;
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke(new InvokeHandler(() =>
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                // The controls are enabled again whether or not the query succeeded.
+                this.Invoke(new InvokeHandler(() =>
+                {
+                    this.panel2.Enabled = true;
+                    seaching = false;
+                    Tab.Enabled = true;
+                }));
+            }
         }
 
         private DataTable entrustDataTable;
@@ -294,6 +314,8 @@ namespace demo
             if (th.ThreadState == ThreadState.Running) return;
             th = new Thread(new ThreadStart(EntrustQuery));
             th.Name = "EntrustQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
 

@@ -216,6 +216,8 @@ namespace demo
                 return;
             th = new Thread(OrderQuery);
             th.Name = "OrderQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
 
@@ -224,43 +226,66 @@ namespace demo
         {
             if (seaching)
                 return;
-            Tab.Enabled = false;
-            seaching = true;
-            panel12.Enabled = false;
-            btnorderquery.Text = "查询中";
-            // With reQuery set the list is fetched anew, otherwise the list mainForm3 already
-            // holds is reused.
-            if (reQuery)
-                orderList = mainForm3.GetNewOrderList();
-            else
-                orderList = mainForm3.GetOrderList();
+            // This runs on the thread started by BeginOrderQuery, so the controls are changed
+            // through Invoke on the control's thread.
+            Invoke(
+                (InvokeHandler)(() =>
+                {
+                    Tab.Enabled = false;
+                    seaching = true;
+                    panel12.Enabled = false;
+                    btnorderquery.Text = "查询中";
+                }
+            ));
+            try
+            {
+                // With reQuery set the list is fetched anew, otherwise the list mainForm3 already
+                // holds is reused.
+                if (reQuery)
+                    orderList = mainForm3.GetNewOrderList();
+                else
+                    orderList = mainForm3.GetOrderList();
 
-            //拼接表格头部信息
-            columns = new List<string>();
-            // These names must match the grid columns' DataPropertyName values, and their order
-            // fixes the SelectedCells indices used by the button handlers. The last entry, Id, is
-            // index 17.
-            columns.AddRange(new[] { "委托编号", "成交编号", "商品代码", "买卖", 
-                "成交价格", "成交数量", "保证金量", "交收数量", "仓单量", 
-                "抵免保证金", "交易保证金", "订货盈亏", "实时盈亏", "成交日期",
-                "成交时间", "已持仓天数", "担保", "Id" });
+                //拼接表格头部信息
+                columns = new List<string>();
+                // These names must match the grid columns' DataPropertyName values, and their order
+                // fixes the SelectedCells indices used by the button handlers. The last entry, Id, is
+                // index 17.
+                columns.AddRange(new[] { "委托编号", "成交编号", "商品代码", "买卖", 
+                    "成交价格", "成交数量", "保证金量", "交收数量", "仓单量", 
+                    "抵免保证金", "交易保证金", "订货盈亏", "实时盈亏", "成交日期",
+                    "成交时间", "已持仓天数", "担保", "Id" });
 
-            //填充表格数据
-            if (IsHandleCreated)
-                Invoke(
-                    (InvokeHandler)(() =>
-                    {
-                        DataTable dt = CreateOrderDataTable(orderList, columns, null); ;
-                        dgvorder.DataSource = dt;
-                    }
-                ));
+                //填充表格数据
+                if (IsHandleCreated)
+                    Invoke(
+                        (InvokeHandler)(() =>
+                        {
+                            DataTable dt = CreateOrderDataTable(orderList, columns, null); ;
+                            dgvorder.DataSource = dt;
+                        }
+                    ));
+            }
+            catch
+            {
+                // A failed request leaves the grid as it was.
+                this.Invoke((InvokeHandler)(() =>
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                this.Invoke((InvokeHandler)(() =>
+                {
+                    btnorderquery.Text = "重新查询";
+                    panel12.Enabled = true;
 
-            btnorderquery.Text = "重新查询";
-            panel12.Enabled = true;
-
-            reQuery = false;
-            seaching = false;
-            Tab.Enabled = true;
+                    reQuery = false;
+                    seaching = false;
+                    Tab.Enabled = true;
+                }));
+            }
         }
 
         /// <summary>

@@ -65,55 +65,74 @@ namespace demo
             }
             seaching = true;
 
-            // The tab, the panel and the button are changed from the worker thread started in
-            // BeginOrderTogetherQuery, not through Invoke.
-            Tab.Enabled = false;
-            panel14.Enabled = false;
-            btnOrderTogetherQuery.Text = "查询中";
+            // This runs on the worker thread started in BeginOrderTogetherQuery, so the tab, the
+            // panel and the button are changed through Invoke.
+            this.Invoke((InvokeHandler)(() =>
+            {
+                Tab.Enabled = false;
+                panel14.Enabled = false;
+                btnOrderTogetherQuery.Text = "查询中";
+            }));
 
             Message message = new Message();
             message.bizName = "Order";
             message.parames = new Dictionary<string, object>();
             message.parames.Add("querytype",0);
             message.parames.Add("querystring", "ordertogetherquery");
-            setClient();
-            Message reply = client.RequestMessage(message);
-            // On a nonzero code, or when "orderTogethers" is null, the grid keeps its previous
-            // contents and only the controls are reset.
-            if (reply.code == 0)
+            try
             {
-                if (reply.response["orderTogethers"] != null)
+                setClient();
+                Message reply = client.RequestMessage(message);
+                // On a nonzero code, or when "orderTogethers" is null, the grid keeps its previous
+                // contents and only the controls are reset.
+                if (reply.code == 0)
                 {
-                    // The reply value is turned back into JSON text with ToString and read again
-                    // as a List of OrderTogethers using UTF-8.
-                    DataContractJsonSerializer json =
-                        new DataContractJsonSerializer(new List<OrderTogethers>().GetType());
-                    MemoryStream stream =
-                        new MemoryStream(Encoding.UTF8.GetBytes(reply.response["orderTogethers"].ToString()));
-                    orderTogetherList = (List<OrderTogethers>)json.ReadObject(stream);
-
-                    columns = new List<string>();
-                    // These names must match the DataPropertyName of the grid columns in the
-                    // designer file, or the bound column shows nothing.
-                    columns.AddRange(new string[]{"scode", "buyOrderCount", "buyOrderAvgPrice", "buyDepositSum","sellOrderCount", 
-                                                "sellOrderAvgPrice", "sellDepositSum","netOrdersCount", "totalOrderCount"
-                    ,"OrderProfit","buyOrderProfit","sellOrderProfit"});
-                    //显示订货汇总结果
-                    if (this.IsHandleCreated)
+                    if (reply.response["orderTogethers"] != null)
                     {
-                        this.Invoke((InvokeHandler)(() =>
+                        // The reply value is turned back into JSON text with ToString and read again
+                        // as a List of OrderTogethers using UTF-8.
+                        DataContractJsonSerializer json =
+                            new DataContractJsonSerializer(new List<OrderTogethers>().GetType());
+                        MemoryStream stream =
+                            new MemoryStream(Encoding.UTF8.GetBytes(reply.response["orderTogethers"].ToString()));
+                        orderTogetherList = (List<OrderTogethers>)json.ReadObject(stream);
+
+                        columns = new List<string>();
+                        // These names must match the DataPropertyName of the grid columns in the
+                        // designer file, or the bound column shows nothing.
+                        columns.AddRange(new string[]{"scode", "buyOrderCount", "buyOrderAvgPrice", "buyDepositSum","sellOrderCount", 
+                                                    "sellOrderAvgPrice", "sellDepositSum","netOrdersCount", "totalOrderCount"
+                        ,"OrderProfit","buyOrderProfit","sellOrderProfit"});
+                        //显示订货汇总结果
+                        if (this.IsHandleCreated)
                         {
-                            DataTable dt = GetOrderTogetherTable(columns, orderTogetherList);
-                            dgvOrderTogether.DataSource = dt;
-                        }));
+                            this.Invoke((InvokeHandler)(() =>
+                            {
+                                DataTable dt = GetOrderTogetherTable(columns, orderTogetherList);
+                                dgvOrderTogether.DataSource = dt;
+                            }));
+                        }
                     }
                 }
             }
-
-            btnOrderTogetherQuery.Text = "查询";
-            panel14.Enabled = true;
-            seaching = false;
-            Tab.Enabled = true;
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke((InvokeHandler)(() =>
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                this.Invoke((InvokeHandler)(() =>
+                {
+                    btnOrderTogetherQuery.Text = "查询";
+                    panel14.Enabled = true;
+                    seaching = false;
+                    Tab.Enabled = true;
+                }));
+            }
         }
 
         /// <summary>
@@ -271,6 +290,8 @@ namespace demo
             }
             th = new Thread(OrderTogetherQuery);
             th.Name = "OrderTogetherQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
     }

@@ -67,14 +67,17 @@ namespace demo
             // check it after the flag was set below.
             if (this.seaching) return;
 
-            // The tab and button panel stay disabled until the restore steps at the end, so an
-            // exception from the request or deserialization leaves them disabled and the search
-            // flag stuck true.
-            Tab.Enabled = false;
-            this.seaching = true;
-            this.panel2.Enabled = false;
+            // The tab and button panel stay disabled until the restore steps at the end, which run
+            // even when the request or deserialization fails. The controls are changed through
+            // Invoke because the control may be called from the worker thread.
+            this.Invoke(new InvokeHandler(() =>
+            {
+                Tab.Enabled = false;
+                this.seaching = true;
+                this.panel2.Enabled = false;
 
-            btnSearchQuery.Text = "查询中";
+                btnSearchQuery.Text = "查询中";
+            }));
 
             Message req1 = new Message()
             {
@@ -85,64 +88,78 @@ namespace demo
             req1.parames.Add("querytype", 0);
             req1.parames.Add("querystring", "profitquery");
 
-            setClient();
-
-            // Synchronous request; when run from BeginProfitQuery this blocks the worker thread,
-            // otherwise the UI thread.
-            Message res1 = this.client.RequestMessage(req1);
-
-
-            // On a non-zero code the grid keeps its previous contents and only the UI state is
-            // restored.
-            if (res1.code == 0)
+            try
             {
-                if (res1.response["profitorders"] != null)
+                setClient();
+
+                // Synchronous request; when run from BeginProfitQuery this blocks the worker thread,
+                // otherwise the UI thread.
+                Message res1 = this.client.RequestMessage(req1);
+
+
+                // On a non-zero code the grid keeps its previous contents and only the UI state is
+                // restored.
+                if (res1.code == 0)
                 {
-                    // The "profitorders" value is turned back into text and parsed as a JSON array
-                    // of Profit.
-                    DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(new List<Profit>().GetType());
-                    MemoryStream strem = new MemoryStream(Encoding.UTF8.GetBytes(res1.response["profitorders"].ToString()));
-                    profitList = (List<Profit>)requestJsonSerialize.ReadObject(strem);
-
-
-                    //填充盈亏表格 
-                    columns = new List<string>();
-                    // These names must match the DataPropertyName values of the grid columns in
-                    // the designer file, or the grid will not bind them.
-                    columns.AddRange(new[]{
-                                    "Id",
-                                     "closeFlag",
-                                     "scode",
-                                     "makeoverPrice",
-                                     "makeoverCount",
-                                     "makeoverDate",
-                                     "Stamp",
-                                     "makeoverType",
-                                     "assuranceType"
-                    });
-
-                    // Invoke needs a window handle; without one the parsed list is kept in
-                    // profitList but the grid is not refreshed.
-                    if (this.IsHandleCreated)
+                    if (res1.response["profitorders"] != null)
                     {
-                        // The table is built and bound on the UI thread because the control may be
-                        // called from the worker thread.
-                        this.Invoke(new InvokeHandler(() =>
+                        // The "profitorders" value is turned back into text and parsed as a JSON array
+                        // of Profit.
+                        DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(new List<Profit>().GetType());
+                        MemoryStream strem = new MemoryStream(Encoding.UTF8.GetBytes(res1.response["profitorders"].ToString()));
+                        profitList = (List<Profit>)requestJsonSerialize.ReadObject(strem);
+
+
+                        //填充盈亏表格 
+                        columns = new List<string>();
+                        // These names must match the DataPropertyName values of the grid columns in
+                        // the designer file, or the grid will not bind them.
+                        columns.AddRange(new[]{
+                                        "Id",
+                                         "closeFlag",
+                                         "scode",
+                                         "makeoverPrice",
+                                         "makeoverCount",
+                                         "makeoverDate",
+                                         "Stamp",
+                                         "makeoverType",
+                                         "assuranceType"
+                        });
+
+                        // Invoke needs a window handle; without one the parsed list is kept in
+                        // profitList but the grid is not refreshed.
+                        if (this.IsHandleCreated)
                         {
-                            DataTable dt2 = GetProfitTable(this.columns, this.profitList);
-                            dgvProfitAndLossSearch.DataSource = dt2;
-                        }));
+                            // The table is built and bound on the UI thread because the control may be
+                            // called from the worker thread.
+                            this.Invoke(new InvokeHandler(() =>
+                            {
+                                DataTable dt2 = GetProfitTable(this.columns, this.profitList);
+                                dgvProfitAndLossSearch.DataSource = dt2;
+                            }));
+                        }
                     }
                 }
             }
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke(new InvokeHandler(() =>
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                this.Invoke(new InvokeHandler(() =>
+                {
+                    btnSearchQuery.Text = "查询";
 
-            // These controls are changed directly, without Invoke, even when this method runs on
-            // the worker thread.
-            btnSearchQuery.Text = "查询";
-
-            panel2.Enabled = true;
-            this.seaching = false;
-            Tab.Enabled = true;
+                    panel2.Enabled = true;
+                    this.seaching = false;
+                    Tab.Enabled = true;
+                }));
+            }
         }
 
         /// <summary>
@@ -255,11 +272,10 @@ namespace demo
 
                 Message res2 = this.client.RequestMessage(req2);
 
-                if (res2.code == 0)
+                // Like ProfitQuery, a reply without "profitorders" gives nothing to export.
+                if (res2.code == 0 && res2.response["profitorders"] != null)
                 {
                     DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(new List<Profit>().GetType());
-                    // Unlike ProfitQuery this does not check for a null "profitorders" before
-                    // calling ToString.
                     MemoryStream strem = new MemoryStream(Encoding.UTF8.GetBytes(res2.response["profitorders"].ToString()));
                     List<Profit> plist = (List<Profit>)requestJsonSerialize.ReadObject(strem);
 
@@ -323,6 +339,8 @@ namespace demo
 
             th = new Thread(ProfitQuery);
             th.Name = "ProfitQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
         }
 

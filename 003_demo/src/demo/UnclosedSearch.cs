@@ -267,7 +267,8 @@ namespace demo
                 requestMessage.parames.Add("querytype", 0);
                 requestMessage.parames.Add("querystring", "unclosedentrustmentquery");
                 Message responseMessage = client.RequestMessage(requestMessage);
-                if (responseMessage.code == 0)
+                // As in the query, a reply without an order list leaves nothing to export.
+                if (responseMessage.code == 0 && responseMessage.response["uncloseselforders"] != null)
                 {
                     // Export makes its own query, so the file holds the server's current list, not
                     // what the grid shows.
@@ -298,15 +299,17 @@ namespace demo
         #endregion
         #region 查询方法
         /// <summary>
-        /// Runs on the worker thread from BeginUnCloseQuery. Only building and binding the table
-        /// goes through Invoke; the lines before and after touch controls directly from this
-        /// thread.
+        /// Runs on the worker thread from BeginUnCloseQuery, so the controls are changed through
+        /// Invoke on the control's thread.
         /// </summary>
         public void UnCloseQuery()
         {
-            panel5.Enabled = false;
-            seaching = true;
-            btnUnClosedQuery.Text = "查询中";
+            this.Invoke(new InvokeHandler(delegate()
+            {
+                panel5.Enabled = false;
+                seaching = true;
+                btnUnClosedQuery.Text = "查询中";
+            }));
             //客户端组装请求报文
             Message requestMessageUnClosedEntrustInfo = new Message();
 
@@ -315,38 +318,55 @@ namespace demo
             requestMessageUnClosedEntrustInfo.parames = new Dictionary<string, object>();
             requestMessageUnClosedEntrustInfo.parames.Add("querytype", 0);
             requestMessageUnClosedEntrustInfo.parames.Add("querystring", "unclosedentrustmentquery");
-            Message responseMessageUnClosedEntrustInfo = client.RequestMessage(requestMessageUnClosedEntrustInfo);
-
-            if (responseMessageUnClosedEntrustInfo.code == 0)
+            try
             {
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
-                // When the response has no order list, the grid keeps its previous contents.
-                if (responseMessageUnClosedEntrustInfo.response["uncloseselforders"] != null)
+                Message responseMessageUnClosedEntrustInfo = client.RequestMessage(requestMessageUnClosedEntrustInfo);
+
+                if (responseMessageUnClosedEntrustInfo.code == 0)
                 {
-                    MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(responseMessageUnClosedEntrustInfo.response["uncloseselforders"].ToString()));
-                    unclosedOrderList = (List<SelfOrder>)serializer.ReadObject(ms);
-
-                    unclosedColumns = new List<string>();
-                    unclosedColumns.AddRange(new string[] {
-                    "Id","scode","tradeType", "orderType", "orderPrice", "orderCount","weichengjiaoCount", "assurancePrice", "orderRate", "assuranceType", "status", "orderDate", "orderTime"});
-                    // Without a window handle Invoke would throw, so the grid is updated only once
-                    // the control has been created.
-                    if (this.IsHandleCreated)
+                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
+                    // When the response has no order list, the grid keeps its previous contents.
+                    if (responseMessageUnClosedEntrustInfo.response["uncloseselforders"] != null)
                     {
-                        this.Invoke(new InvokeHandler(delegate()
-                        {
-                            DataTable dtUnClosedEntrustDataTable = CreateUnClosedEntrustDataTable(unclosedOrderList, unclosedColumns);
-                            this.dgvUnclosed.DataSource = dtUnClosedEntrustDataTable;
-                        })); ;
-                    }
-                }
+                        MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(responseMessageUnClosedEntrustInfo.response["uncloseselforders"].ToString()));
+                        unclosedOrderList = (List<SelfOrder>)serializer.ReadObject(ms);
 
+                        unclosedColumns = new List<string>();
+                        unclosedColumns.AddRange(new string[] {
+                        "Id","scode","tradeType", "orderType", "orderPrice", "orderCount","weichengjiaoCount", "assurancePrice", "orderRate", "assuranceType", "status", "orderDate", "orderTime"});
+                        // Without a window handle Invoke would throw, so the grid is updated only once
+                        // the control has been created.
+                        if (this.IsHandleCreated)
+                        {
+                            this.Invoke(new InvokeHandler(delegate()
+                            {
+                                DataTable dtUnClosedEntrustDataTable = CreateUnClosedEntrustDataTable(unclosedOrderList, unclosedColumns);
+                                this.dgvUnclosed.DataSource = dtUnClosedEntrustDataTable;
+                            })); ;
+                        }
+                    }
+
+                }
             }
-            // Resets the button, panel and flag on every path, including a failed response, so
-            // querying is possible again.
-            btnUnClosedQuery.Text = "查询";
-            panel5.Enabled = true;
-            seaching = false;
+            catch
+            {
+                // A failed request or an unreadable reply leaves the grid as it was.
+                this.Invoke(new InvokeHandler(delegate()
+                {
+                    MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }));
+            }
+            finally
+            {
+                // Resets the button, panel and flag on every path, including a failed request, so
+                // querying is possible again.
+                this.Invoke(new InvokeHandler(delegate()
+                {
+                    btnUnClosedQuery.Text = "查询";
+                    panel5.Enabled = true;
+                    seaching = false;
+                }));
+            }
         }
         #endregion
 
@@ -383,6 +403,8 @@ namespace demo
             }
             th = new Thread(UnCloseQuery);
             th.Name = "UnCloseQuery";
+            // A query still waiting on the server does not keep the program running after it closes.
+            th.IsBackground = true;
             th.Start();
 
         }

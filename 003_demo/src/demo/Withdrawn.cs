@@ -119,7 +119,7 @@ namespace demo
             message.parames.Add("querytype", 0);
             message.parames.Add("querystring", "unclosedentrustmentquery");
             Obdezo.PIP.Socket.Message message2 = this.client.RequestMessage(message);
-            if (message2.code == 0)
+            if (message2.code == 0 && message2.response["uncloseselforders"] != null)
             {
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
                 MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(message2.response["uncloseselforders"].ToString()));
@@ -151,6 +151,7 @@ namespace demo
                 r["scode"] = list[i].Scode;
                 // Only 0 maps to buy; any other code shows as sell.
                 r["tradeType"] = list[i].TradeType == 0 ? "买入" : "卖出";
+                r["orderType"] = list[i].OrderType == 0 ? "订立" : list[i].OrderType == 1 ? "转让" : "转今";
                 r["orderPrice"] = list[i].OrderPrice;
                 r["orderCount"] = list[i].OrderCount;
                 // Unfilled amount, e.g. 10 ordered and 4 filled shows 6.
