@@ -96,8 +96,9 @@ namespace demo
         {
             Form setForm = new Form();
             setForm.Text = "系统设置";
-            setForm.Size = new Size(760, 560);
             SetParam setParam = new SetParam();
+            //窗口与设置页一样大，“应用”等按钮都在窗口内
+            setForm.ClientSize = setParam.Size;
             setParam.Dock = DockStyle.Fill;
             setForm.Controls.Add(setParam);
             setForm.Show();

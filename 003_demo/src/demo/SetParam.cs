@@ -68,8 +68,8 @@ namespace demo
             //系统参数
             Parameter.CommonSurface = ckbCommonSurface.Text;
             // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-            // OverflowException beyond Int32. This runs after the XML nodes were edited, so such
-            // input aborts the save.
+            // OverflowException beyond Int32; the apply buttons refuse such input (NumbersValid)
+            // before anything is saved.
             Parameter.AutoSearch = Convert.ToInt32(txtAutoSearch.Text);
             Parameter.OpenAutoSearch = cboOpenAutoSearch.Checked;
             Parameter.ShowSearchTogether = cboShowSearchTogether.Checked;
@@ -299,8 +299,9 @@ namespace demo
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            // Nothing is written unless the user answers Yes.
-            if (MessageBox.Show("确认要提交吗?", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            // Nothing is written unless every number box holds a whole number and the user
+            // answers Yes.
+            if (NumbersValid() && MessageBox.Show("确认要提交吗?", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 XmlDocument doc = new XmlDocument();
                 // A null resolver stops the loader from fetching external DTDs or entities named
@@ -324,9 +325,9 @@ namespace demo
                         SaveShortcutParam(doc);
                     else if (tabControl1.SelectedIndex == 4)
                         SaveSoundParam(doc);
-                    else if (tabControl1.SelectedIndex == 5)//自选股列表、商品别名
+                    else if (tabControl1.SelectedIndex == 6)//自选股列表、商品别名
                         SaveCustomCategory(doc);
-                    else if (tabControl1.SelectedIndex == 6)//品种快捷键
+                    else if (tabControl1.SelectedIndex == 5)//品种快捷键
                         SaveCategoryShortcut(doc);
                     // The file is written only after every section update returns. Any exception
                     // earlier, such as a failed number conversion, leaves the file unchanged.
@@ -404,8 +405,9 @@ namespace demo
             }
 
             // The in-memory sound settings are updated even when a matching element is missing
-            // from the file. SoundSource is written only to the file here.
+            // from the file.
             Parameter.SoundSwitch = strSoundSwitch;
+            Parameter.SoundSource = strSoundSource;
             Parameter.CancelorderSuccessSound = txtWithDrawRightSoundFile.Text.ToString();
 
 
@@ -628,8 +630,7 @@ namespace demo
             {
                 buyentrust = "固定资金量";
             }
-            // Quantities are copied as raw text. Unlike SaveGodownParam(), nothing checks that
-            // they are numeric before they reach the file.
+            // Quantities are copied as raw text; SaveGodownParam() below converts them for Parameter.
             string fixedbuynum = txtFixedBuynum.Text;
             string fixedmoney = txtFixedMoney.Text;
 
@@ -650,8 +651,8 @@ namespace demo
             }
             string fixedsellnum = txtFixedSellNum.Text;
 
-            // Position strategy is the section at root index 2. Only the file is changed here;
-            // Parameter keeps its previous position values.
+            // Position strategy is the section at root index 2. The file is changed first, then
+            // Parameter, as SavePriceParam does.
             foreach (XmlElement xmlnode in doc.ChildNodes[1].ChildNodes[2].ChildNodes)
             {
                 if (xmlnode.Name == "buyentrust")
@@ -675,6 +676,7 @@ namespace demo
                     xmlnode.InnerText = fixedsellnum;
                 }
             }
+            SaveGodownParam();
         }
         /// <summary>
         /// 保存价格策略配置
@@ -733,8 +735,8 @@ namespace demo
                     xmlnode.InnerText = _sellUnit;
                 }
             }
-            // The XML is updated first and the in-memory values second. Bad number text therefore
-            // fails here, after the nodes were edited but before the document is saved.
+            // The XML is updated first and the in-memory values second. Bad number text never gets
+            // here, as the apply buttons check it first.
             SavePriceParam();
 
 
@@ -909,7 +911,7 @@ namespace demo
         private void button1_Click(object sender, EventArgs e)
         {
             // This save covers every tab, unlike the single-tab apply.
-            if (MessageBox.Show("确认要提交吗?", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (NumbersValid() && MessageBox.Show("确认要提交吗?", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
@@ -937,6 +939,23 @@ namespace demo
                 }
 
             }
+        }
+
+        /// <summary>
+        /// 数字框都须为整数，否则提示并不保存（保存时逐项转换，中途出错会只改了一部分设置）
+        /// </summary>
+        private bool NumbersValid()
+        {
+            int number;
+            foreach (TextBox box in new TextBox[] { txtAutoSearch, txtFreshTime, txtBuyLimit, txtSellLimit, txtNumMax, txtBuyUnit, txtSellUnit, txtFixedBuynum, txtFixedMoney, txtFixedSellNum })
+            {
+                if (!int.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("请输入整数！");
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void button3_Click(object sender, EventArgs e)
