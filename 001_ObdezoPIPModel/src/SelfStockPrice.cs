@@ -20,6 +20,8 @@ namespace Obdezo.PIP.Model
         /// </summary>
         public void ChangeValue(SelfStockPrice newObj)
         {           
+            // The reference price comes first, so every price below is colored against the new one.
+            this.LastPrice = newObj.lastPrice;
             this.AddTime = newObj.addTime;
             this.Amount = newObj.amount;
             this.AmountMoney = newObj.amountMoney;           
@@ -35,10 +37,6 @@ namespace Obdezo.PIP.Model
             this.BuyAmount4 = newObj.buyAmount4;
             this.BuyAmount5 = newObj.buyAmount5;            
             this.High = newObj.high;
-            // Setters after this line (Low, Open, Price and the ask prices) color their text
-            // against the new LastPrice. The bid prices and High above still compare against the
-            // previous one.
-            this.LastPrice = newObj.lastPrice;
             this.Low = newObj.low;   
             this.NowMount = newObj.nowMount;
             this.Open = newObj.open;
@@ -1100,9 +1098,8 @@ namespace Obdezo.PIP.Model
                 zxcjl = value;
                 if (this.row != null)
                 {
-                    // Writes the same column as AmountMoney. ChangeValue and FrashRow both assign
-                    // this after AmountMoney, so that cell ends up showing this value.
-                    SetCell(this.row, "成交额", new NumberRowType((decimal)value));
+                    // Its own column, so the turnover in 成交额 (AmountMoney) stays as it is.
+                    SetCell(this.row, "最新成交量", new NumberRowType((decimal)value));
                 }
             }
         }
@@ -1391,8 +1388,9 @@ namespace Obdezo.PIP.Model
 
         /// <summary>
         /// Only records the text color in CellColor. RestorColor applies it when the timer fires,
-        /// 1000 ms after the CellColor was created or after the last flash. The rule is green below
-        /// orgValue and red above; equal values get the default color.
+        /// 1000 ms after the CellColor was created, after the last flash or after the recorded
+        /// color changed. The rule is green below orgValue and red above; equal values get the
+        /// default color.
         /// </summary>
         private void SetForeColor(decimal orgValue, decimal newValue, DataGridViewCell cell)
         {
@@ -1407,6 +1405,7 @@ namespace Obdezo.PIP.Model
                 cellColor.tm = new System.Threading.Timer(RestorColor, cellColor, 1000, -1);
                 cell.Tag = cellColor;
             }
+            Color recorded = cellColor.foreColor;
 
             if (newValue < orgValue)
             {
@@ -1429,6 +1428,9 @@ namespace Obdezo.PIP.Model
                 cellColor.foreColor = defaultForeColor;
 
             }
+            // A changed color is applied a second later, also when the cell did not flash.
+            if (cellColor.foreColor != recorded)
+                cellColor.tm.Change(1000, -1);
         }
 
         /// <summary>
@@ -1438,6 +1440,13 @@ namespace Obdezo.PIP.Model
         private void RestorColor(object cellColor)
         {
             CellColor color = cellColor as CellColor;
+            // The timer fires on a pool thread; the cell's style is changed on its grid's thread.
+            DataGridView grid = color.cell.DataGridView;
+            if (grid != null && grid.InvokeRequired)
+            {
+                grid.BeginInvoke(new TimerCallback(RestorColor), cellColor);
+                return;
+            }
             color.cell.Style.BackColor = color.backColor;
             color.cell.Style.ForeColor = color.foreColor;
             color.cell.Style.SelectionBackColor = color.backColor;

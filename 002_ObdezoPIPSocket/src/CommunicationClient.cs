@@ -90,12 +90,13 @@ namespace Obdezo.PIP.Socket
                 {
                     result = Request(msg);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    // A failed request is answered as a failure, with the error as its message.
                     result = new Message();
                     result.response = new Hashtable();
-                    result.response.Add("message", "操作正常");
-                    result.code = 0;
+                    result.response.Add("message", ex.Message);
+                    result.code = 1;
                 }
                 Close();
                 lock (GetType())

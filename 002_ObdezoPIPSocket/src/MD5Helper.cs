@@ -11,9 +11,11 @@ namespace Obdezo.PIP.Socket
             System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             try
             {
-                FileStream file = new FileStream(pathName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                byte[] retVal = md5.ComputeHash(file);
-                file.Close();
+                byte[] retVal;
+                using (FileStream file = new FileStream(pathName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    retVal = md5.ComputeHash(file);
+                }
                 tmpStr = BitConverter.ToString(retVal);//将字符编码为一个字符串     
                 tmpStr = tmpStr.Replace("-", "");//替换 
                 hashMD5 = tmpStr;//赋值  

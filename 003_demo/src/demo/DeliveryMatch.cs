@@ -126,9 +126,9 @@ namespace demo
             get { return buyprice; }
             set { buyprice = value; }
         }
-        private int saleprice;//卖方申报单价
+        private decimal saleprice;//卖方申报单价
 
-        public int Saleprice
+        public decimal Saleprice
         {
             get { return saleprice; }
             set { saleprice = value; }

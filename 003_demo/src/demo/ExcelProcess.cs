@@ -25,8 +25,11 @@ namespace demo
 
         public void CloseExcelApplication()
         {
-            workbook.Close();
-            application.Quit();
+            // Closes only what was opened, so it also serves after a failed open.
+            if (workbook != null)
+                workbook.Close();
+            if (application != null)
+                application.Quit();
         }
     }
 }

@@ -359,8 +359,7 @@ namespace demo
             }
             else if (e.KeyCode == Keys.Left)
             {
-                // Left from the margin type jumps to the commodity box, not back to the quantity.
-                cboScode.Focus();
+                nudorderCount.Focus();
                 e.Handled = true;
             }
         }

@@ -52,6 +52,7 @@ namespace demo
             // Plate
             // 
             this.Controls.Add(this.button1);
+            this.Controls.Add(this.treeView1);
             this.ResumeLayout(false);
 
         }

@@ -108,19 +108,26 @@ namespace demo
             // cache; any stale copy is deleted first.
             string filename2 = filename + ".xml";
             ExcelProcess ep = new ExcelProcess();
-            // Paths are made absolute from the startup folder, as the relative path only resolves
-            // against the working directory.
-            ep.OpenFileName = Application.StartupPath + "\\" + filename;
+            // Excel is given absolute paths, made from the working directory that the relative
+            // "report" folder above resolves against.
+            ep.OpenFileName = Path.GetFullPath(filename);
             if (File.Exists(filename2))
             {
                 File.Delete(filename2);
             }
 
-            ep.SaveFileName = Application.StartupPath + "\\" + filename2;
-            ep.OpenExcelFile();
-            ep.SaveExcelAsXML();
-            ep.CloseExcelApplication();
-            axSpreadsheet1.XMLURL = Application.StartupPath + "\\" + filename2;
+            ep.SaveFileName = Path.GetFullPath(filename2);
+            // Excel is closed even when the file cannot be opened or saved.
+            try
+            {
+                ep.OpenExcelFile();
+                ep.SaveExcelAsXML();
+            }
+            finally
+            {
+                ep.CloseExcelApplication();
+            }
+            axSpreadsheet1.XMLURL = Path.GetFullPath(filename2);
         }
 
         /// <summary>

@@ -112,6 +112,10 @@ namespace demo
             {
                 MessageBox.Show(rspMsg.response["message"].ToString());
             }
+            else
+            {
+                MessageBox.Show(rspMsg.response["message"].ToString());
+            }
         }
 
         /// <summary>
@@ -198,10 +202,21 @@ namespace demo
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["successedNums"].ToString()));
                 List<string> list = (List<string>)serializer.ReadObject(ms);
                 string s = "";
-                for (int i = 0; i < list.Count; i++)
+                // As with the pledge operations, an empty list means no receipt changed.
+                if (list.Count > 0)
                 {
-                    s += list[i] +"   ";
+                    for (int i = 0; i < list.Count; i++)
+                    {
+                        s += list[i] +"   ";
+                    }
+                    MessageBox.Show("仓单: " + s + "业务操作成功");
                 }
+                else
+                    MessageBox.Show("操作失败");
+            }
+            else
+            {
+                MessageBox.Show(rspMsg.response["message"].ToString());
             }
         }
 
@@ -352,6 +367,7 @@ namespace demo
             }
             return wblist;
         }
+        private List<Warehouse> wblistaudit = new List<Warehouse>();
         public List<Warehouse> WarehouseQueryData()
         {
             Message msg = new Message();
@@ -370,20 +386,20 @@ namespace demo
             catch
             {
                 MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return wblist;
+                return wblistaudit;
             }
             if (rspMsg.code == 0)
             {
 
                 DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<Warehouse>()).GetType());
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["warehouses"].ToString()));
-                wblist = (List<Warehouse>)serializer.ReadObject(ms);
+                wblistaudit = (List<Warehouse>)serializer.ReadObject(ms);
             }
             else
             {
                 MessageBox.Show(rspMsg.response["message"].ToString());
             }
-            return wblist;
+            return wblistaudit;
         }
 
         //仓库确认交货
@@ -570,8 +586,6 @@ namespace demo
             }
             catch{
                 MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);            
-                // gdaq is shared with GodownList_againstRelievequery. After a connection failure,
-                // this method may return the list from the last release query instead.
                 return gdaq;
             }
             if (rspMsg.code == 0)
@@ -593,6 +607,10 @@ namespace demo
         /// is initialized before any method runs.
         /// </summary>
         private List<GodownClass> gdaq = new List<GodownClass>();
+        /// <summary>
+        /// The last pledge-release list, kept apart from the pledge-audit list above.
+        /// </summary>
+        private List<GodownClass> gdaqrelieve = new List<GodownClass>();
 
         public void Godown_against(List<string> strlist)
         {
@@ -670,21 +688,19 @@ namespace demo
             catch
             {
                 MessageBox.Show("服务器连接错误", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // This may return a list last filled by GodownList_againstquery, because both
-                // methods share gdaq.
-                return gdaq;
+                return gdaqrelieve;
             }
             if (rspMsg.code == 0)
             {
                 DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<GodownClass>()).GetType());
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["godowns"].ToString()));
-                gdaq = (List<GodownClass>)serializer.ReadObject(ms);
+                gdaqrelieve = (List<GodownClass>)serializer.ReadObject(ms);
             }
             else
             {
                 MessageBox.Show(rspMsg.response["message"].ToString());
             }
-            return gdaq;
+            return gdaqrelieve;
         }
         public void Godown_againstRelieve(List<string> strlist)
         {

@@ -16,9 +16,8 @@ namespace Misarel.PIP.Common
                 }
                 // Reports without a folder go into 其它.
                 folderName = folderName == null ? "其它" : folderName;
-                // The pattern has dd twice and ms, which is minutes then seconds, so names can
-                // repeat within one second.
-                string filename = string.Format("{0}_{1:yyyy_MM_dd_HH_mm_dd_ms}.err", userName + "Bin", DateTime.Now);
+                // The name runs down to the millisecond, so two reports in one second get two files.
+                string filename = string.Format("{0}_{1:yyyy_MM_dd_HH_mm_ss_fff}.err", userName + "Bin", DateTime.Now);
                 Obdezo.Err.ErrorUpload.UploadError(err, folderName, filename);
             }
             catch { }

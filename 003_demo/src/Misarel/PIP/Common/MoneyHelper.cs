@@ -131,9 +131,9 @@ namespace Misarel.PIP.Common
         /// </summary>
         public void RefrashMoney(Message responseMsg)
         {
-            // With no reply or no "usermoney" entry, the method returns without raising the event,
-            // so subscribers see nothing for this refresh.
-            if (responseMsg == null || responseMsg.response["usermoney"] == null)
+            // With no reply, no response table or no "usermoney" entry, the method returns without
+            // raising the event, so subscribers see nothing for this refresh.
+            if (responseMsg == null || responseMsg.response == null || responseMsg.response["usermoney"] == null)
                 return;
 
             DataContractJsonSerializer js = new DataContractJsonSerializer(new UserMoney().GetType());
@@ -145,8 +145,8 @@ namespace Misarel.PIP.Common
 
         public void freshmoney(List<Trade> OrderListParam, Message responseMsg)
         {
-            // The OrderListParam argument is never used here; totals come from the lists last
-            // stored by GetMoney.
+            // A null list keeps the one last stored, as in GetMoney.
+            SetParam(null, OrderListParam, null, null);
             SearchProfit();
             RefrashMoney(responseMsg);
         }

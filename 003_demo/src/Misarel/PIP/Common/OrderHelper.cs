@@ -90,7 +90,7 @@ namespace Misarel.PIP.Common
                     break;
                 }
             }
-            // Both checks run before the margin calculation, so a rejected order never needs a
+            // These checks run before the margin calculation, so a rejected order never needs a
             // matching JadeInfo.
             if (selfOrder.OrderCount <= 0)
             {
@@ -102,7 +102,11 @@ namespace Misarel.PIP.Common
                 MessageBox.Show("价格不能为负！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return false;
             }
-            // If no JadeInfo in jadeInfoList matches Scode, jadeInfoSearch is still null here.
+            else if (jadeInfoSearch == null)
+            {
+                MessageBox.Show("商品代码不存在！", "系统提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                return false;
+            }
             decimal needMoney = NeedMoneyTrue(jadeInfoSearch, selfOrder.OrderCount, selfOrder.OrderPrice, selfOrder.TradeType, selfOrder.OrderType);
             // A result of 0 means no funds check applies, which covers Entrust orders and
             // zero-price orders.

@@ -27,7 +27,7 @@ namespace Misarel.PIP.Common
             {
                 MessageBox.Show("配置文件出错!", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Application.Exit();
-                return true;
+                return false;
             }
             string url = xml.GetNodeValue("//Url"); //获取Url节点的值
             AppUpdater au = new AppUpdater();
