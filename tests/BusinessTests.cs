@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using demo;
 using Misarel.PIP.Common;
@@ -51,6 +52,39 @@ public class BusinessTests
         {
             MainForm3.member = saved;
         }
+    }
+
+    private static Trade Position(int tradeType, decimal price, int count)
+    {
+        Trade trade = new Trade();
+        trade.Scode = "A001";
+        trade.TradeType = tradeType;
+        trade.BuyPrice = price;
+        trade.BuyCount = count;
+        return trade;
+    }
+
+    [Fact]
+    public void FloatingProfitFollowsThePositionsEachRefreshIsGiven()
+    {
+        World.Start();
+        MoneyHelper helper = new MoneyHelper();
+        decimal floating = -1;
+        helper.moneyChangeEvent += delegate(object sender, MoneyChangeEventArgs e) { floating = e.nowProfitMoneySum; };
+        SelfStockPrice quote = new SelfStockPrice();
+        quote.Scode = "A001";
+        quote.Price = 12;
+        Obdezo.PIP.Socket.Message reply = World.Query(QueryStrings.MONEYQUERY);
+        // A long of 2 bought at 10: (12 − 10) × 2.
+        helper.GetMoney(new List<SelfStockPrice> { quote }, new List<Trade> { Position(0, 10, 2) }, null, reply);
+        Assert.Equal(4m, floating);
+        // A short of 1 sold at 15: (15 − 12) × 1.
+        helper.freshmoney(new List<Trade> { Position(1, 15, 1) }, reply);
+        Assert.Equal(3m, floating);
+        // A reply without a response table changes nothing.
+        floating = -1;
+        helper.freshmoney(null, new Obdezo.PIP.Socket.Message());
+        Assert.Equal(-1m, floating);
     }
 
     [Fact]

@@ -37,6 +37,8 @@ static class World
         // The program reads Parameter.xml beside its executable (Application.StartupPath); under the
         // test host that is the host's own folder, so the tests' folder is named the executable's.
         RuntimeHelpers.RunClassConstructor(typeof(MessageBoxes).TypeHandle);
+        // As under a debugger, a control changed off its window's thread throws.
+        Control.CheckForIllegalCrossThreadCalls = true;
         string folder = AppDomain.CurrentDomain.BaseDirectory;
         mono_runtime_set_main_args(1, new[] { Path.Combine(folder, "ClientTests.dll") });
         Environment.SetEnvironmentVariable("Temp", Path.GetTempPath());

@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using demo;
 using Misarel.PIP.Common;
 using Obdezo.PIP.Model;
+using Obdezo.PIP.Socket;
 using Xunit;
 
 public class MainWindowTests
@@ -56,6 +61,12 @@ public class MainWindowTests
         {
             World.Find<Button>(main, "btnOrder").PerformClick();
             Assert.Equal("委托成功，等待成交", boxes.Last);
+            SelfOrder unknown = new SelfOrder();
+            unknown.Scode = "Z999";
+            unknown.OrderCount = 1;
+            unknown.OrderPrice = 1;
+            Assert.False(OrderHelper.DoOrder(main, unknown, World.Client));
+            Assert.Equal("商品代码不存在！", boxes.Last);
         }
         TabControl tabs = World.Find<TabControl>(main, "tabControl1");
         tabs.SelectedIndex = 1;
@@ -64,6 +75,61 @@ public class MainWindowTests
         tabs.SelectedIndex = 2;
         DataGridView entrust = World.Find<DataGridView>(main, "dgvEntrust");
         World.Pump(() => entrust.Rows.Cast<DataGridViewRow>().Any(r => "C003".Equals(r.Cells[1].Value) && "19.50".Equals(r.Cells[4].Value)));
+    }
+
+    [Fact]
+    public void QueryTabsFillTheirGridsWithAPageHidden()
+    {
+        MainForm3 main = World.Main;
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        Misarel.PIP.Parameter.UncloseSearch = false;
+        SetParam.ce1.SetTabpageParameter();
+        try
+        {
+            foreach (string name in new[] { "dgvCloseEntrust", "dgvorder", "dgvClosedTogether", "dgvOrderTogether", "dgvProfitAndLossSearch" })
+            {
+                DataGridView grid = World.Find<DataGridView>(main, name);
+                grid.DataSource = null;
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Contains(grid));
+                World.Pump(() => grid.DataSource != null && tabs.Enabled);
+            }
+        }
+        finally
+        {
+            Misarel.PIP.Parameter.UncloseSearch = true;
+            SetParam.ce1.SetTabpageParameter();
+        }
+    }
+
+    [Fact]
+    public void QueryTabsReportALostServer()
+    {
+        MainForm3 main = World.Main;
+        TabControl tabs = World.Find<TabControl>(main, "tabControl1");
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        CommunicationClient lost = new CommunicationClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        listener.Stop();
+        foreach (string name in new[] { "unclosedSearch1", "entrustSearch1", "closeSearch1", "dealTogether1", "orderTogether1", "profitAndLossSearch1" })
+        {
+            Control panel = World.Find<Control>(main, name);
+            FieldInfo client = panel.GetType().GetField("client"), busy = panel.GetType().GetField("seaching", BindingFlags.NonPublic | BindingFlags.Instance);
+            object connected = client.GetValue(panel);
+            client.SetValue(panel, lost);
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    tabs.SelectedTab = (TabPage)panel.Parent;
+                    World.Pump(() => "服务器连接错误".Equals(boxes.Last) && !(bool)busy.GetValue(panel) && tabs.Enabled);
+                }
+            }
+            finally
+            {
+                client.SetValue(panel, connected);
+            }
+        }
+        tabs.SelectedIndex = 0;
     }
 
     [Fact]
@@ -102,13 +168,17 @@ public class MainWindowTests
             decimal price = vertical.GetStock("C003").Price;
             Assert.Equal(((long)(MainForm3.totalPayMoney / OrderHelper.NeedMoneyTrue(tea, 1, price, 1, 0))).ToString(), World.Find<Label>(vertical, "lblshouldSellCount").Text);
             Assert.Equal(((long)(MainForm3.totalPayMoney / OrderHelper.NeedMoneyTrue(tea, 1, price, 0, 0))).ToString(), World.Find<Label>(vertical, "lblshouldBuyCount").Text);
-            // Its query pages run on the vertical panel's tabs.
-            World.Find<TabControl>(vertical, "tabControl1").SelectedIndex = 3;
+            // Its query pages run on the vertical panel's tabs, also with a page hidden.
+            Misarel.PIP.Parameter.UncloseSearch = false;
+            SetParam.ce3.SetTabpageParameter();
+            TabControl tabs = World.Find<TabControl>(vertical, "tabControl1");
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == "查成交");
             DataGridView closed = World.Find<DataGridView>(vertical, "dgvCloseEntrust");
             World.Pump(() => closed.Rows.Count > 1);
         }
         finally
         {
+            Misarel.PIP.Parameter.UncloseSearch = true;
             tea.SaleContractBrokeRage = saleRate;
             Misarel.PIP.Parameter.EntrustType = entrustType;
             vertical.Close();
@@ -163,6 +233,7 @@ public class MainWindowTests
             World.Find<RadioButton>(settings, "rdobtnSellEntrust2").Checked = true;
             World.Find<RadioButton>(settings, "rdobtnShortCutFastest").Checked = true;
             World.Find<RadioButton>(settings, "rdobtnSoundSwitch1").Checked = true;
+            World.Find<RadioButton>(settings, "rdobtnSoundSource2").Checked = true;
             using (MessageBoxes boxes = new MessageBoxes())
             {
                 boxes.Answer = DialogResult.Yes;
@@ -172,6 +243,8 @@ public class MainWindowTests
             Assert.Equal(new[] { "经典竖向下单", "False", "500", "全仓", "特快", "打开" }, new[] { "system/entrusttype", "system/moneySearch",
                 "price/nummax", "Godown/sellentrust", "shortcut/shortcut", "sound/soundswitch" }.Select(node => Misarel.PIP.Parameter.Read("/parameter/" + node)));
             Assert.Equal(9, tabs.TabPages.Count);
+            // The running program takes them too.
+            Assert.Equal(new[] { "全仓", "PC喇叭" }, new[] { Misarel.PIP.Parameter.SellEntrust, Misarel.PIP.Parameter.SoundSource });
         }
         finally
         {
@@ -181,6 +254,87 @@ public class MainWindowTests
             Misarel.PIP.Parameter.MoneySearch = bool.Parse(Misarel.PIP.Parameter.Read("/parameter/system/moneySearch"));
             SetParam.ce1.SetTabpageParameter();
             SetParam.ce3.SetTabpageParameter();
+        }
+    }
+
+    [Fact]
+    public void SettingsRefuseANonNumberAndApplyTheHotkeyTab()
+    {
+        MainForm3 main = World.Main;
+        string file = Path.Combine(Application.StartupPath, "Parameter.xml");
+        string saved = File.ReadAllText(file);
+        bool priceLimit = Misarel.PIP.Parameter.PriceLimit;
+        Menu(main, "系统设置");
+        Form settings = Application.OpenForms.Cast<Form>().Single(f => f.Text == "系统设置");
+        try
+        {
+            // An empty quantity: nothing is saved, to the file or to the running program.
+            TextBox numMax = World.Find<TextBox>(settings, "txtNumMax");
+            string max = numMax.Text;
+            World.Find<CheckBox>(settings, "ckbPriceLimit").Checked = !priceLimit;
+            numMax.Text = "";
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                World.Find<Button>(settings, "button1").PerformClick();
+                Assert.Equal(new[] { "请输入整数！" }, boxes.Texts);
+            }
+            Assert.Equal(priceLimit, Misarel.PIP.Parameter.PriceLimit);
+            Assert.Equal(saved, File.ReadAllText(file));
+            numMax.Text = max;
+            // 应用 on the hotkey tab saves the hotkeys.
+            World.Find<TabControl>(settings, "tabControl1").SelectedIndex = 5;
+            World.Find<DataGridView>(settings, "dgvShortcutSource").Rows[0].Selected = true;
+            World.Find<TextBox>(settings, "txtSetShortcut").Text = "Q";
+            World.Find<Button>(settings, "btnSetShortcut").PerformClick();
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                boxes.Answer = DialogResult.Yes;
+                World.Find<Button>(settings, "button2").PerformClick();
+                Assert.Equal(new[] { "确认要提交吗?", "保存成功！" }, boxes.Texts);
+            }
+            Assert.Equal("Q", Misarel.PIP.Parameter.Read("/parameter/categoryshortcut/item[@name='A001']"));
+        }
+        finally
+        {
+            settings.Close();
+            File.WriteAllText(file, saved);
+            Misarel.PIP.Parameter.PriceLimit = priceLimit;
+            Misarel.PIP.Parameter.CategoryShortCutName.Remove("A001");
+            Misarel.PIP.Parameter.CategoryShortCutValue.Remove("Q");
+        }
+    }
+
+    [Fact]
+    public void QuoteCellFlashesAndSettlesOnTheGridThread()
+    {
+        World.Start();
+        Form form = new Form();
+        DataGridView grid = new DataGridView();
+        foreach (string name in new[] { "#", "商品属性", "最新价", "成交额" })
+            grid.Columns.Add(name, name);
+        grid.Rows.Add();
+        form.Controls.Add(grid);
+        form.Show();
+        try
+        {
+            SelfStockPrice quote = new SelfStockPrice(), pushed = new SelfStockPrice();
+            quote.LastPrice = pushed.LastPrice = 10;
+            quote.Price = 10;
+            quote.SetDefaultBackColor(Color.White);
+            quote.setRow(grid.Rows[0]);
+            pushed.Price = 11;
+            pushed.AmountMoney = 600;
+            pushed.Zxcjl = 3;
+            quote.ChangeValue(pushed);
+            DataGridViewCell price = grid.Rows[0].Cells["最新价"];
+            Assert.Equal(Color.Red, price.Style.BackColor);
+            Assert.Equal("600.00", grid.Rows[0].Cells["成交额"].Value.ToString());
+            // A second later the flash gives way to red text: above the settlement price.
+            World.Pump(() => price.Style.BackColor == Color.White && price.Style.ForeColor == Color.Red);
+        }
+        finally
+        {
+            form.Close();
         }
     }
 }

@@ -137,16 +137,24 @@ public class PositionTests
         Assert.Equal(1, SelfOrderBLL.Read<List<SelfOrder>>(World.Query(QueryStrings.ENTRUSTMENTQUERY), "selforders").Single(o => o.Id == 1).AssuranceType);
     }
 
+    /// <summary>
+    /// Buys 1 below the bid, so the order stays unfilled.
+    /// </summary>
+    private static void OrderBelowTheBid(string scode)
+    {
+        SelfOrder order = new SelfOrder();
+        order.Scode = scode;
+        order.OrderCount = 1;
+        order.OrderPrice = World.Main.GetStock(scode).Buy1 - 1;
+        using (new MessageBoxes())
+            Misarel.PIP.Common.OrderHelper.DoOrder(World.Main, order, World.Client);
+    }
+
     [Fact]
     public void CancelFromTheUnfilledTabThenCancelledAndFundsTabs()
     {
         MainForm3 main = World.Main;
-        SelfOrder order = new SelfOrder();
-        order.Scode = "A001";
-        order.OrderCount = 1;
-        order.OrderPrice = main.GetStock("A001").Buy1 - 1;
-        using (new MessageBoxes())
-            Misarel.PIP.Common.OrderHelper.DoOrder(main, order, World.Client);
+        OrderBelowTheBid("A001");
         string id = SelfOrderBLL.Read<List<SelfOrder>>(World.Query(QueryStrings.ENTRUSTMENTQUERY), "selforders").Max(o => o.Id).ToString();
         TabControl tabs = World.Find<TabControl>(main, "tabControl1");
         tabs.SelectedIndex = 1;
@@ -168,5 +176,26 @@ public class PositionTests
         DataGridView funds = World.Find<DataGridView>(World.Find<MoneySearch>(main, "moneySearch1"), "dgvResult");
         string available = World.Money().TotalPayMoney.ToString("0.00");
         World.Pump(() => funds.Rows.Cast<DataGridViewRow>().Any(r => "可用资金".Equals(r.Cells[0].Value) && available.Equals(r.Cells[1].Value)));
+    }
+
+    [Fact]
+    public void StandaloneUnfilledPanelListsOrdersWithTheirKind()
+    {
+        OrderBelowTheBid("B002");
+        Withdrawn panel = new Withdrawn();
+        panel.client = World.Client;
+        Form form = new Form();
+        form.Controls.Add(panel);
+        form.Show();
+        try
+        {
+            World.Find<Button>(panel, "btnQuery").PerformClick();
+            DataGridView grid = World.Find<DataGridView>(panel, "dgvUnclosed");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "B002".Equals(r.Cells["Colscode"].Value) && "订立".Equals(r.Cells["ColorderType"].Value));
+        }
+        finally
+        {
+            form.Close();
+        }
     }
 }

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Obdezo.PIP.Model;
 using Obdezo.PIP.Socket;
 using Xunit;
@@ -61,5 +65,29 @@ public class SocketTests
         Assert.Equal(sessionId, client.Session.SessionId);
         Assert.Equal(0, second.code);
         Assert.Equal("张三", Obdezo.PIP.BLL.SelfOrderBLL.Read<Member>(second, "member").RealName);
+    }
+
+    [Fact]
+    public void ARequestThatGetsNoReplyIsAFailure()
+    {
+        // A peer that opens the session, then hangs up on the request.
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        Thread peer = new Thread(delegate()
+        {
+            using (TcpClient connection = listener.AcceptTcpClient())
+            {
+                new StreamReader(connection.GetStream()).ReadLine();
+                byte[] session = Encoding.UTF8.GetBytes("s1\r\n1700000000000\r\n");
+                connection.GetStream().Write(session, 0, session.Length);
+            }
+        });
+        peer.Start();
+        Message message = new Message();
+        message.bizName = "Member";
+        message.parames = new Dictionary<string, object> { { "actionType", "MEMBER_QUERY" }, { "username", "100001" } };
+        Message reply = new CommunicationClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port).RequestMessage(message, 0);
+        listener.Stop();
+        Assert.Equal(1, reply.code);
     }
 }

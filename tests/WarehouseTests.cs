@@ -27,7 +27,11 @@ public class WarehouseTests
         }
         GodownClass listed = business.GodownList_query("100001", "C003", 0).Single(g => g.Amount == 30);
         Assert.Contains(business.GodownList_query(null, null, 7), g => g.Id == listed.Id);
-        business.Godown_register(new List<string> { listed.Id.ToString() }, WarehouseBusiness.zhuce);
+        using (MessageBoxes boxes = new MessageBoxes())
+        {
+            business.Godown_register(new List<string> { listed.Id.ToString() }, WarehouseBusiness.zhuce);
+            Assert.Equal("仓单: " + listed.Id + "   业务操作成功", boxes.Last);
+        }
         Assert.DoesNotContain(business.GodownList_query(null, "C003", 0), g => g.Id == listed.Id);
         Assert.Contains(business.GodownList_query(null, "C003", 1), g => g.Id == listed.Id);
     }
