@@ -226,11 +226,11 @@ namespace Obdezo.PIP.Model
         /// SetDefaultBackColor. Unlike SetCell, it does not check that the column exists. It leaves
         /// any CellColor on the cell alone, so a pending timer can still overwrite these colors.
         /// </summary>
-        private void SetDefaultCellColor(string p)
+        private void SetDefaultCellColor(string columnName)
         {
             if (this.row == null) return;
-            this.row.Cells[p].Style.ForeColor = defaultForeColor;
-            this.row.Cells[p].Style.BackColor = defaultBackColor;
+            this.row.Cells[columnName].Style.ForeColor = defaultForeColor;
+            this.row.Cells[columnName].Style.BackColor = defaultBackColor;
         }
 
         private string sname;
@@ -488,7 +488,7 @@ namespace Obdezo.PIP.Model
                 orderAmount = value;
                 if (this.row != null)
                 {
-                    SetCell(this.row, "订货量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "订货量", new NumberRowType("{0}", value));
                 }
             }
         }
@@ -848,7 +848,7 @@ namespace Obdezo.PIP.Model
                 // buyAmount1, which is overwritten only after this block.
                 if (this.row != null)
                 {
-                    SetCell(this.row, "买一量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "买一量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("买一量"))
                     {
@@ -875,7 +875,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "买二量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "买二量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("买二量"))
                         SetUI(this.buyAmount2, value, this.row.Cells["买二量"]);
@@ -899,7 +899,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "买三量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "买三量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("买三量"))
                         SetUI(this.buyAmount3, value, this.row.Cells["买三量"]);
@@ -923,7 +923,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "买四量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "买四量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("买四量"))
                         SetUI(this.buyAmount4, value, this.row.Cells["买四量"]);
@@ -947,7 +947,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "买五量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "买五量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("买五量"))
                         SetUI(this.buyAmount5, value, this.row.Cells["买五量"]);
@@ -971,7 +971,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "卖一量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "卖一量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("卖一量"))
                         SetUI(this.saleAmount1, value, this.row.Cells["卖一量"]);
@@ -995,7 +995,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "卖二量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "卖二量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("卖二量"))
                         SetUI(this.saleAmount2, value, this.row.Cells["卖二量"]);
@@ -1019,7 +1019,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "卖三量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "卖三量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("卖三量"))
                         SetUI(this.saleAmount3, value, this.row.Cells["卖三量"]);
@@ -1043,7 +1043,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "卖四量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "卖四量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("卖四量"))
                         SetUI(this.saleAmount4, value, this.row.Cells["卖四量"]);
@@ -1067,7 +1067,7 @@ namespace Obdezo.PIP.Model
             {
                 if (this.row != null)
                 {
-                    SetCell(this.row, "卖五量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "卖五量", new NumberRowType("{0}", value));
                     if (this.row.DataGridView != null &&
                         this.row.DataGridView.Columns.Contains("卖五量"))
                         SetUI(this.saleAmount5, value, this.row.Cells["卖五量"]);
@@ -1099,7 +1099,7 @@ namespace Obdezo.PIP.Model
                 if (this.row != null)
                 {
                     // Its own column, so the turnover in 成交额 (AmountMoney) stays as it is.
-                    SetCell(this.row, "最新成交量", new NumberRowType((decimal)value));
+                    SetCell(this.row, "最新成交量", new NumberRowType(value));
                 }
             }
         }
@@ -1120,7 +1120,7 @@ namespace Obdezo.PIP.Model
                 if (this.row != null)
                 {
                     // The "{0:0}" format shows the volume with no decimals.
-                    SetCell(this.row, "现量", new NumberRowType("{0:0}", (decimal)value));
+                    SetCell(this.row, "现量", new NumberRowType("{0:0}", value));
                 }
             }
         }
@@ -1247,7 +1247,7 @@ namespace Obdezo.PIP.Model
                 supplierMount = value;
                 if (this.row != null)
                 {
-                    SetCell(this.row, "供货量", new NumberRowType("{0}", (decimal)value));
+                    SetCell(this.row, "供货量", new NumberRowType("{0}", value));
                 }
             }
         }
@@ -1373,13 +1373,13 @@ namespace Obdezo.PIP.Model
                 // Later SetDefaultBackColor calls do not change it for this cell.
                 cellColor.backColor = defaultBackColor;
 
-                // A period of -1 (Timeout.Infinite) makes the timer fire once; the Change call
+                // A period of Timeout.Infinite makes the timer fire once; the Change call
                 // below re-arms it.
-                cellColor.tm = new System.Threading.Timer(RestorColor, cellColor, 1000, -1);
+                cellColor.tm = new System.Threading.Timer(RestorColor, cellColor, 1000, Timeout.Infinite);
                 cell.Tag = cellColor;
             }
 
-            cellColor.tm.Change(1000, -1);
+            cellColor.tm.Change(1000, Timeout.Infinite);
 
             cell.Style.ForeColor = Color.Black;
             cell.Style.BackColor = color;
@@ -1402,7 +1402,7 @@ namespace Obdezo.PIP.Model
                 cellColor.backColor = defaultBackColor;
                 // Creating the CellColor here also starts the timer, so the first text color
                 // appears a second later even if the cell never flashes.
-                cellColor.tm = new System.Threading.Timer(RestorColor, cellColor, 1000, -1);
+                cellColor.tm = new System.Threading.Timer(RestorColor, cellColor, 1000, Timeout.Infinite);
                 cell.Tag = cellColor;
             }
             Color recorded = cellColor.foreColor;
@@ -1430,7 +1430,7 @@ namespace Obdezo.PIP.Model
             }
             // A changed color is applied a second later, also when the cell did not flash.
             if (cellColor.foreColor != recorded)
-                cellColor.tm.Change(1000, -1);
+                cellColor.tm.Change(1000, Timeout.Infinite);
         }
 
         /// <summary>
