@@ -9,8 +9,7 @@ namespace Obdezo.PIP.Socket
         public static Image ByteToImage(Byte[] b)
         {
             MemoryStream ms = new MemoryStream(b);
-            Image image = System.Drawing.Image.FromStream(ms);
-            return image;
+            return Image.FromStream(ms);
         }
     }  
 }

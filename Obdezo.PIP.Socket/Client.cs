@@ -83,12 +83,9 @@ namespace Obdezo.PIP.Socket
 
         protected byte[] Read()
         {
-            byte[] buffer = new byte[1024];
-
             byte[] data_length = br.ReadBytes(4);
             int length = NumberUtil.byteToInt(data_length);
-            buffer = br.ReadBytes(length);
-            return buffer;
+            return br.ReadBytes(length);
         }
         protected void Write(byte[] data)
         {
@@ -111,14 +108,13 @@ namespace Obdezo.PIP.Socket
 
         public virtual string GetRequestString(Message msg)
         {
-            String test = Serializer<Message>.Serializ(msg);
-            byte[] requestData = Encoding.UTF8.GetBytes(test);
+            string requestString = Serializer<Message>.Serializ(msg);
+            byte[] requestData = Encoding.UTF8.GetBytes(requestString);
             requestData=Compressor.Compress(requestData);
             requestData = CryptUtil.Encrypt(requestData, session.EncryptKey);
-            byte[] buffer = null;
             Write(requestData);
 
-            buffer = Read();
+            byte[] buffer = Read();
             buffer = CryptUtil.Decrypt(buffer, session.EncryptKey);
             buffer = Compressor.Decompress(buffer);
             return Encoding.UTF8.GetString(buffer);
@@ -130,15 +126,12 @@ namespace Obdezo.PIP.Socket
             byte[] requestData = Encoding.UTF8.GetBytes(requestString);
             requestData = Compressor.Compress(requestData);
             requestData = CryptUtil.Encrypt(requestData, session.EncryptKey);
-            byte[] buffer = null;
             Write(requestData);
 
-            buffer = Read();
+            byte[] buffer = Read();
             buffer = CryptUtil.Decrypt(buffer, session.EncryptKey);
             buffer = Compressor.Decompress(buffer);
-            Message result=Serializer<Message>.Deserializ(buffer);
-
-            return result;
+            return Serializer<Message>.Deserializ(buffer);
         }
         public T Request<T>(Message msg)
         {
@@ -146,15 +139,12 @@ namespace Obdezo.PIP.Socket
             byte[] requestData = Encoding.UTF8.GetBytes(requestString);
             requestData = Compressor.Compress(requestData);
             requestData = CryptUtil.Encrypt(requestData, session.EncryptKey);
-            byte[] buffer = null;
             Write(requestData);
 
-            buffer = Read();
+            byte[] buffer = Read();
             buffer = CryptUtil.Decrypt(buffer, session.EncryptKey);
             buffer = Compressor.Decompress(buffer);
-            T result = Serializer<T>.Deserializ(buffer);
-
-            return result;
+            return Serializer<T>.Deserializ(buffer);
         }
         public virtual void Close()
         {

@@ -24,7 +24,6 @@ namespace Obdezo.PIP.Socket
         {
             // Create a GZip stream with decompression mode
             // and read in the decompressed data.
-            long size = 0;
             int data = 0;
             MemoryStream compress = new MemoryStream();
             MemoryStream decompress = new MemoryStream();
@@ -40,7 +39,6 @@ namespace Obdezo.PIP.Socket
                 {
                     break;
                 }
-                size++;
                 decompress.WriteByte((byte)data);
             }
             // Release resources used by GZipStream.

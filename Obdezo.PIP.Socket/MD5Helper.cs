@@ -7,7 +7,6 @@ namespace Obdezo.PIP.Socket
         public string getMD5Hash(String pathName)
         {
             string hashMD5 = "";
-            string tmpStr = "";
             System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             try
             {
@@ -16,9 +15,7 @@ namespace Obdezo.PIP.Socket
                 {
                     retVal = md5.ComputeHash(file);
                 }
-                tmpStr = BitConverter.ToString(retVal);//将字符编码为一个字符串     
-                tmpStr = tmpStr.Replace("-", "");//替换 
-                hashMD5 = tmpStr;//赋值  
+                hashMD5 = BitConverter.ToString(retVal).Replace("-", "");//将字符编码为一个字符串，去掉连字符
             }
             catch
             {
@@ -29,14 +26,11 @@ namespace Obdezo.PIP.Socket
         public string getMD5Hash(byte[] buffer)
         {
             string hashMD5 = "";
-            string tmpStr = "";
             System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             try
             {
                 byte[] retVal = md5.ComputeHash(buffer);
-                tmpStr = BitConverter.ToString(retVal);//将字符编码为一个字符串     
-                tmpStr = tmpStr.Replace("-", "");//替换 
-                hashMD5 = tmpStr;//赋值  
+                hashMD5 = BitConverter.ToString(retVal).Replace("-", "");//将字符编码为一个字符串，去掉连字符
             }
             catch
             {

@@ -19,7 +19,7 @@ namespace Obdezo.PIP.Socket
             for (int i = 0; i < data.Length; i++)
             {
                 n *= 256;
-                n += (int)(data[i] +256)%256;
+                n += (data[i] +256)%256;
             }
             return n;
         }

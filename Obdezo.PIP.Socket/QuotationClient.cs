@@ -23,16 +23,6 @@ namespace Obdezo.PIP.Socket
             return client.Connected;
         }
 
-        public override void Open(string userid)
-        {
-            base.Open(userid);
-        }
-      
-        public override void Close()
-        {
-            base.Close();
-        }
-
         public Message GetQuotationData()
         {
             try
@@ -40,14 +30,14 @@ namespace Obdezo.PIP.Socket
                 client.ReceiveTimeout = 5000;
                 byte[] data = Read();
 
-                if (System.Text.Encoding.UTF8.GetString(data) == "beat")
+                if (Encoding.UTF8.GetString(data) == "beat")
                 {
                     return null;
                 }
                
                  byte[] decrypted_data = CryptUtil.Decrypt(data, Session.EncryptKey);
                  byte[] b = Compressor.Decompress(decrypted_data);
-                 return SerializMessage(b);
+                 return DeserializMessage(b);
             }
             catch (Exception ex)
             {
@@ -55,9 +45,9 @@ namespace Obdezo.PIP.Socket
             }
         }
 
-        private Message SerializMessage(byte[] data)
+        private Message DeserializMessage(byte[] data)
         {
-            string tempdata = System.Text.Encoding.UTF8.GetString(data);
+            string tempdata = Encoding.UTF8.GetString(data);
             if(tempdata.IndexOf("quotations") >= 0)//包含quotations
             {
                 return Serializer<QuotationMessage>.Deserializ(tempdata);

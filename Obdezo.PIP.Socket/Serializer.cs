@@ -17,8 +17,7 @@ namespace Obdezo.PIP.Socket
 		public static T Deserializ(byte[] data)
         {
             jss.MaxJsonLength = Int32.MaxValue;
-            T result = jss.Deserialize<T>(Encoding.UTF8.GetString(data));
-			return result;
+            return jss.Deserialize<T>(Encoding.UTF8.GetString(data));
 		}
 		/// <summary>
 		/// 反序列化
@@ -28,8 +27,7 @@ namespace Obdezo.PIP.Socket
 		public static T Deserializ(string data)
         {
             jss.MaxJsonLength = Int32.MaxValue;
-            T result = jss.Deserialize<T>( data);
-			return result;
+            return jss.Deserialize<T>(data);
 		}
 
 		/// <summary>
@@ -40,9 +38,7 @@ namespace Obdezo.PIP.Socket
 		public static  string Serializ(T obj)
         {
             jss.MaxJsonLength = Int32.MaxValue;
-            string result;
-            result = jss.Serialize(obj);
-			return result;
+            return jss.Serialize(obj);
 		}
 	}
      

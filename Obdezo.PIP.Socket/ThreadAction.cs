@@ -8,9 +8,9 @@ namespace Obdezo.PIP.Socket
         public static Message ThreadDone(CommunicationClient client,Message msg)
         {
             client.Open();
-            Message get = client.Request(msg);
+            Message result = client.Request(msg);
             client.Close();
-            return get;
+            return result;
         }
     }
 }
