@@ -355,20 +355,20 @@ namespace demo
                 orderTable.Columns.Add(dcOrder);
             }
 
-            int num1 = 0;
-            int num2 = 0;
-            int num3 = 0;
-            decimal num4 = 0;
-            decimal num5 = 0;
-            decimal num6 = 0;
+            int orderCount = 0;
+            int tradeCount = 0;
+            int totalCount = 0;
+            decimal totalDeposit = 0;
+            decimal totalFee = 0;
+            decimal totalProfit = 0;
 
             for (int i = 0; i < list.Count; i++)
             {
                 DataRow dRow = orderTable.NewRow();
                 dRow["委托编号"] = list[i].Oid;
-                num1 += 1;
+                orderCount += 1;
                 dRow["成交编码"] = list[i].Sid;
-                num2 += int.Parse(1.ToString());
+                tradeCount += 1;
                 dRow["商品代码"] = list[i].Scode;
 
                 // A TradeType of 0 is shown as buy and any other value as sell.
@@ -384,20 +384,19 @@ namespace demo
                 else
                 {
                     // Any OrderType other than 0 or 1 falls through to this label.
-                    dRow["订转"] = "转今"; ;
+                    dRow["订转"] = "转今";
                 }
                 dRow["成交价格"] = string.Format("{0:0.00}", list[i].BuyPrice);
                 dRow["成交数量"] = list[i].BuyCount;
-                // BuyCount must print as a whole number, or the parse throws.
-                num3 += int.Parse(list[i].BuyCount.ToString());
+                totalCount += list[i].BuyCount;
                 dRow["保证金"] = string.Format("{0:0.00}", list[i].Deposit);
-                num4 += (decimal)list[i].Deposit;
+                totalDeposit += list[i].Deposit;
                 // The fee column and its total are both taken from ClosePrice.
                 dRow["手续费"] = string.Format("{0:0.00}", list[i].ClosePrice);
-                num5 += (decimal)list[i].ClosePrice;
+                totalFee += list[i].ClosePrice;
                 // This column and its total are always zero.
                 dRow["转让盈亏"] = 0;
-                num6 += 0;
+                totalProfit += 0;
                 dRow["担保"] = "保证金";
                 // A CloseFlag outside 0 to 3 leaves the order-type cell empty.
                 if (list[i].CloseFlag == 0 || list[i].CloseFlag == 2)
@@ -430,15 +429,15 @@ namespace demo
             {
                 DataRow dRow = orderTable.NewRow();
                 dRow["委托编号"] = "总计";
-                dRow["成交编码"] = num2;
+                dRow["成交编码"] = tradeCount;
                 dRow["商品代码"] = "";
                 dRow["买卖"] = "";
                 dRow["订转"] = "";
                 dRow["成交价格"] = "";
-                dRow["成交数量"] = num3;
-                dRow["保证金"] = string.Format("{0:0.00}", num4);
-                dRow["手续费"] = string.Format("{0:0.00}", num5);
-                dRow["转让盈亏"] = num6;
+                dRow["成交数量"] = totalCount;
+                dRow["保证金"] = string.Format("{0:0.00}", totalDeposit);
+                dRow["手续费"] = string.Format("{0:0.00}", totalFee);
+                dRow["转让盈亏"] = totalProfit;
                 dRow["担保"] = "";
                 dRow["委托类型"] = "";
                 dRow["成交日期"] = "";
@@ -467,8 +466,8 @@ namespace demo
             Tab = CommonEntrust1.tab;
         }
 
-        private MainForm3 ab;
-        public MainForm3 mainForm3 { get { return ab; } set { ab = value; } }
+        private MainForm3 mainForm;
+        public MainForm3 mainForm3 { get { return mainForm; } set { mainForm = value; } }
         delegate void InvokeHandler();
         internal void BeginCloseQuery()
         {

@@ -404,8 +404,8 @@ namespace demo
                 Obdezo.PIP.Socket.Message message = new Obdezo.PIP.Socket.Message();
                 message.bizName = "Order";
                 message.parames = new Dictionary<string, object>();
-                ((Dictionary<string, object>)message.parames).Add("querytype", 0);
-                ((Dictionary<string, object>)message.parames).Add("querystring", "entrustmentquery");
+                message.parames.Add("querytype", 0);
+                message.parames.Add("querystring", "entrustmentquery");
                 Obdezo.PIP.Socket.Message rsm = this.client.RequestMessage(message);
                 // On a non-zero response code, nothing is written and nothing is shown to the
                 // user.
@@ -741,8 +741,8 @@ namespace demo
                 Obdezo.PIP.Socket.Message message = new Obdezo.PIP.Socket.Message();
                 message.bizName = "Order";
                 message.parames = new Dictionary<string, object>();
-                ((Dictionary<string, object>)message.parames).Add("querytype", 0);
-                ((Dictionary<string, object>)message.parames).Add("querystring", "closedentrustmentquery");
+                message.parames.Add("querytype", 0);
+                message.parames.Add("querystring", "closedentrustmentquery");
                 Obdezo.PIP.Socket.Message rsm = this.client.RequestMessage(message);
                 if (rsm.code == 0)
                 {

@@ -261,7 +261,7 @@ namespace demo
                     Invoke(
                         (InvokeHandler)(() =>
                         {
-                            DataTable dt = CreateOrderDataTable(orderList, columns, null); ;
+                            DataTable dt = CreateOrderDataTable(orderList, columns, null);
                             dgvorder.DataSource = dt;
                         }
                     ));

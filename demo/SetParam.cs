@@ -162,7 +162,7 @@ namespace demo
             }
             // The fixed quantities are shown even when their mode is not selected, so switching
             // mode keeps the last value.
-            txtFixedBuynum.Text = Parameter.FixedBuyNum.ToString(); ;
+            txtFixedBuynum.Text = Parameter.FixedBuyNum.ToString();
             txtFixedMoney.Text = Parameter.FixedMoney.ToString();
 
             // Only three sell modes exist. Any unmatched value falls through to the fixed-sell

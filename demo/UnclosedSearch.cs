@@ -342,7 +342,7 @@ namespace demo
                             {
                                 DataTable dtUnClosedEntrustDataTable = CreateUnClosedEntrustDataTable(unclosedOrderList, unclosedColumns);
                                 this.dgvUnclosed.DataSource = dtUnClosedEntrustDataTable;
-                            })); ;
+                            }));
                         }
                     }
 
