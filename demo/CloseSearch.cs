@@ -287,7 +287,7 @@ namespace demo
                 {
                     if (msgRes.response["trades"] != null)
                     {
-                        DataContractJsonSerializer Json_trades = new DataContractJsonSerializer(new List<Trade>().GetType());
+                        DataContractJsonSerializer Json_trades = new DataContractJsonSerializer(typeof(List<Trade>));
                         MemoryStream msOrder = new MemoryStream(Encoding.UTF8.GetBytes(msgRes.response["trades"].ToString()));
                         List<Trade> list = (List<Trade>)Json_trades.ReadObject(msOrder);
 

@@ -411,7 +411,7 @@ namespace demo
                 // user.
                 if (rsm.code == 0)
                 {
-                    DataContractJsonSerializer ser = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
+                    DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(List<SelfOrder>));
                     // The response value is turned back into a JSON string and parsed as a list of
                     // SelfOrder.
                     MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(rsm.response["selforders"].ToString()));
@@ -746,7 +746,7 @@ namespace demo
                 Obdezo.PIP.Socket.Message rsm = this.client.RequestMessage(message);
                 if (rsm.code == 0)
                 {
-                    DataContractJsonSerializer ser = new DataContractJsonSerializer(new List<Trade>().GetType());
+                    DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(List<Trade>));
                     MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(rsm.response["trades"].ToString()));
                     List<Trade> closedlist = (List<Trade>)ser.ReadObject(stream);
                     List<string> columns = new List<string>();

@@ -74,7 +74,7 @@ namespace demo
                     if (mes.response["tradeTogethers"] != null)
                     {
                         //json反序列化
-                        DataContractJsonSerializer js = new DataContractJsonSerializer(new List<TradeTogether>().GetType());
+                        DataContractJsonSerializer js = new DataContractJsonSerializer(typeof(List<TradeTogether>));
                         MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(mes.response["tradeTogethers"].ToString()));
                         // The reply field holds a JSON array that is parsed into TradeTogether
                         // objects.

@@ -88,7 +88,7 @@ namespace demo
                 if (pushMessage.code == 0)
                 {
                     System.Runtime.Serialization.Json.DataContractJsonSerializer serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(
-                                       (new List<SelfOrder>()).GetType());
+                                       typeof(List<SelfOrder>));
                     if (pushMessage.response["selforders"] != null)
                     {
                         var rusult = new MemoryStream(Encoding.UTF8.GetBytes(

@@ -92,7 +92,7 @@ namespace demo
                         // The reply value is turned back into JSON text with ToString and read again
                         // as a List of OrderTogethers using UTF-8.
                         DataContractJsonSerializer json =
-                            new DataContractJsonSerializer(new List<OrderTogethers>().GetType());
+                            new DataContractJsonSerializer(typeof(List<OrderTogethers>));
                         MemoryStream stream =
                             new MemoryStream(Encoding.UTF8.GetBytes(reply.response["orderTogethers"].ToString()));
                         orderTogetherList = (List<OrderTogethers>)json.ReadObject(stream);

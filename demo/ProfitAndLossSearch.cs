@@ -105,7 +105,7 @@ namespace demo
                     {
                         // The "profitorders" value is turned back into text and parsed as a JSON array
                         // of Profit.
-                        DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(new List<Profit>().GetType());
+                        DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(typeof(List<Profit>));
                         MemoryStream strem = new MemoryStream(Encoding.UTF8.GetBytes(res1.response["profitorders"].ToString()));
                         profitList = (List<Profit>)requestJsonSerialize.ReadObject(strem);
 
@@ -275,7 +275,7 @@ namespace demo
                 // Like ProfitQuery, a reply without "profitorders" gives nothing to export.
                 if (res2.code == 0 && res2.response["profitorders"] != null)
                 {
-                    DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(new List<Profit>().GetType());
+                    DataContractJsonSerializer requestJsonSerialize = new DataContractJsonSerializer(typeof(List<Profit>));
                     MemoryStream strem = new MemoryStream(Encoding.UTF8.GetBytes(res2.response["profitorders"].ToString()));
                     List<Profit> plist = (List<Profit>)requestJsonSerialize.ReadObject(strem);
 

@@ -209,7 +209,7 @@ namespace demo
         {
             // Each call appends the single returned order to Reorderlist and returns the shared
             // list, so entries build up across calls; null means the response had no selfOrder.
-            DataContractJsonSerializer serializerOr = new DataContractJsonSerializer(new SelfOrder().GetType());
+            DataContractJsonSerializer serializerOr = new DataContractJsonSerializer(typeof(SelfOrder));
             if (responseMsg.response["selfOrder"] != null)
             {
                 MemoryStream msOr = new MemoryStream(Encoding.UTF8.GetBytes(responseMsg.response["selfOrder"].ToString()));
@@ -272,7 +272,7 @@ namespace demo
                 {
                     // Export makes its own query, so the file holds the server's current list, not
                     // what the grid shows.
-                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
+                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<SelfOrder>));
                     MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(responseMessage.response["uncloseselforders"].ToString()));
                     // This local hides the unclosedOrderList field, so exporting leaves the data
                     // used by the grid unchanged.
@@ -324,7 +324,7 @@ namespace demo
 
                 if (responseMessageUnClosedEntrustInfo.code == 0)
                 {
-                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
+                    DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<SelfOrder>));
                     // When the response has no order list, the grid keeps its previous contents.
                     if (responseMessageUnClosedEntrustInfo.response["uncloseselforders"] != null)
                     {

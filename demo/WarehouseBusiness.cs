@@ -77,7 +77,7 @@ namespace demo
 
                 // The response value is converted to text and parsed again as JSON. This only
                 // works if the server puts the member object in JSON form under "member".
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new Member()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(Member));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["member"].ToString()));
                 Member members = (Member)serializer.ReadObject(ms);
                 name = members.RealName;
@@ -158,7 +158,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<GodownClass>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<GodownClass>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["godowns"].ToString()));
                 // Replaces the cached list only on success. After a non-zero code, the previous
                 // list is returned below.
@@ -196,7 +196,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<string>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<string>));
                 // The server answers with the receipt numbers that it actually updated, which may
                 // be fewer than were sent.
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["successedNums"].ToString()));
@@ -323,7 +323,7 @@ namespace demo
             }
             if (rspMsg.code == 0)
             {
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<Audit>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<Audit>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["audits"].ToString()));
                 gdclistaudit = (List<Audit>)serializer.ReadObject(ms);               
             }
@@ -357,7 +357,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<Warehouse>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<Warehouse>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["warehouses"].ToString()));
                 wblist = (List<Warehouse>)serializer.ReadObject(ms);
             }
@@ -391,7 +391,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<Warehouse>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<Warehouse>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["warehouses"].ToString()));
                 wblistaudit = (List<Warehouse>)serializer.ReadObject(ms);
             }
@@ -430,7 +430,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<DeliveryConfirm>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<DeliveryConfirm>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["deliveryConfirms"].ToString()));
                 dclist = (List<DeliveryConfirm>)serializer.ReadObject(ms);
             }
@@ -512,7 +512,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<InvoiceConfirm>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<InvoiceConfirm>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["invoiceConfirms"].ToString()));
                 iclist = (List<InvoiceConfirm>)serializer.ReadObject(ms);
             }
@@ -550,7 +550,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<DeliveryAgreementClass>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<DeliveryAgreementClass>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["deliveryAgreements"].ToString()));
                 listda = (List<DeliveryAgreementClass>)serializer.ReadObject(ms);
             }
@@ -591,7 +591,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<GodownClass>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<GodownClass>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["godowns"].ToString()));
                 gdaq = (List<GodownClass>)serializer.ReadObject(ms);
             }
@@ -638,7 +638,7 @@ namespace demo
             if (rspMsg.code == 0)
             {
 
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<string>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<string>));
 
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["successedNums"].ToString()));
                 List<string> list = (List<string>)serializer.ReadObject(ms);
@@ -692,7 +692,7 @@ namespace demo
             }
             if (rspMsg.code == 0)
             {
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<GodownClass>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<GodownClass>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["godowns"].ToString()));
                 gdaqrelieve = (List<GodownClass>)serializer.ReadObject(ms);
             }
@@ -726,7 +726,7 @@ namespace demo
             }
             if (rspMsg.code == 0)
             {
-                DataContractJsonSerializer serializer = new DataContractJsonSerializer((new List<string>()).GetType());
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(List<string>));
                 MemoryStream ms = new MemoryStream(System.Text.UTF8Encoding.UTF8.GetBytes(rspMsg.response["successedNums"].ToString()));
                 List<string> list = (List<string>)serializer.ReadObject(ms);
                 string s = "";

@@ -121,7 +121,7 @@ namespace demo
             Obdezo.PIP.Socket.Message message2 = this.client.RequestMessage(message);
             if (message2.code == 0 && message2.response["uncloseselforders"] != null)
             {
-                DataContractJsonSerializer ser = new DataContractJsonSerializer(new List<SelfOrder>().GetType());
+                DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(List<SelfOrder>));
                 MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(message2.response["uncloseselforders"].ToString()));
                 List<SelfOrder> list = (List<SelfOrder>)ser.ReadObject(stream);
                 List<string> columns = new List<string>();

@@ -1033,8 +1033,7 @@ namespace Misarel.PIP
             FontStyle fontStyle = (FontStyle)Enum.Parse(typeof(FontStyle), Read(path + "/style"));
             // The size text is parsed with the current culture. "9.75" written under one culture
             // may not parse under another culture with a different decimal separator.
-            Font fontA = new Font(Read(path + "/fontname"), Convert.ToSingle(Convert.ToDouble(Read(path + "/fontsize"))), fontStyle);
-            return fontA;
+            return new Font(Read(path + "/fontname"), Convert.ToSingle(Convert.ToDouble(Read(path + "/fontsize"))), fontStyle);
         }
         /// <summary>
         /// 设置字体

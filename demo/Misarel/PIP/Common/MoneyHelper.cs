@@ -136,7 +136,7 @@ namespace Misarel.PIP.Common
             if (responseMsg == null || responseMsg.response == null || responseMsg.response["usermoney"] == null)
                 return;
 
-            DataContractJsonSerializer js = new DataContractJsonSerializer(new UserMoney().GetType());
+            DataContractJsonSerializer js = new DataContractJsonSerializer(typeof(UserMoney));
             MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(responseMsg.response["usermoney"].ToString()));
             this.userMoney = (UserMoney)js.ReadObject(ms);
 
